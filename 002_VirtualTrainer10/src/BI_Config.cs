@@ -1,0 +1,120 @@
+using System;
+using System.IO;
+
+namespace Virtual_Trainer_1._0
+{
+    /// <summary>
+    /// Profile settings: birth date, units and gender, saved as a 7-byte file.
+    /// </summary>
+    class BI_Config
+    {
+        private ushort bi_birthdate_year;
+        private byte bi_birthdate_month;
+        private byte bi_birthdate_day;
+        /// <summary>
+        /// 0 means pounds and inches, 1 means kilograms and metres. This is the p_units value
+        /// passed to BI's setters.
+        /// </summary>
+        private byte bi_units; //0=lb, 1=kg
+        private byte bi_gender; //0 = male, 1= female
+
+        public BI_Config()
+        {
+            bi_birthdate_year = 1900;
+            bi_birthdate_month = 1;
+            bi_birthdate_day = 1;
+            bi_units = 0;
+            bi_gender = 0;
+        }
+
+        //get/set attributes
+        public DateTime getBirthDate()
+        {
+            DateTime bdate = new DateTime(bi_birthdate_year, bi_birthdate_month, bi_birthdate_day);
+            return bdate; 
+        }
+        public void setBirthDate(DateTime d)
+        {
+            //cmonth, cday, cyear
+            bi_birthdate_year = (ushort)d.Year;
+            bi_birthdate_month = (byte)d.Month;
+            bi_birthdate_day = (byte)d.Day;
+        }
+        public byte getUnits()
+        {
+            return bi_units;
+        }
+        public void setUnits(byte b)
+        {
+            bi_units = b;
+        }
+        public byte getGender()
+        {
+            return bi_gender;
+        }
+        public void setGender(byte b)
+        {
+            //male (mb) is 0, female (fb) is 1 
+            bi_gender = b;
+        }
+        /// <summary>
+        /// Whole years between birth and the record date. Dividing by 365.25 averages out leap
+        /// years. For example, 10957 days gives 30.
+        /// </summary>
+        public byte calcAge(DateTime p_record_date) //20150201
+        {
+            DateTime bdate = new DateTime(bi_birthdate_year, bi_birthdate_month, bi_birthdate_day);
+            byte tmp_age = 0;
+
+            try
+            {
+                tmp_age = (byte)(int)(p_record_date.Subtract(bdate).Days / 365.25);
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                tmp_age = 0;
+            }
+            
+
+            return tmp_age;
+        }
+        /// <summary>
+        /// FileMode.Create truncates any existing file, so every save rewrites the whole profile.
+        /// </summary>
+        public void generateFile()
+        {
+            int length = 0; ushort c_add = 0;
+            byte[] bytes = new byte[7];
+            FileStream fs;
+            long ticks = 0;
+
+            try
+            {
+                fs = new FileStream(Global.gc_bi_config_dirname + Global.gc_bi_config_filename, FileMode.Create);
+                ticks = new FileInfo(Global.gc_bi_config_dirname + Global.gc_bi_config_filename).Length;
+            }
+            catch (DirectoryNotFoundException)
+            {
+                Directory.CreateDirectory(Global.gc_bi_config_dirname);
+                File.Create(Global.gc_bi_config_dirname + Global.gc_bi_config_filename).Close();
+                fs = new FileStream(Global.gc_bi_config_dirname + Global.gc_bi_config_filename, FileMode.Create);
+            }
+            catch (FileNotFoundException)
+            {
+                Directory.CreateDirectory(Global.gc_bi_config_dirname);
+                File.Create(Global.gc_bi_config_dirname + Global.gc_bi_config_filename).Close();
+                fs = new FileStream(Global.gc_bi_config_dirname + Global.gc_bi_config_filename, FileMode.Create);
+            }
+
+            // A two-byte year and four one-byte fields fill the seven-byte buffer exactly, in this
+            // fixed order.
+            length = Global.byteCopy(ref bi_birthdate_year, ref bytes, ref c_add) +
+                Global.byteCopy(ref bi_birthdate_month, ref bytes, ref c_add) +
+                Global.byteCopy(ref bi_birthdate_day, ref bytes, ref c_add) +
+                Global.byteCopy(ref bi_units, ref bytes, ref c_add) +
+                Global.byteCopy(ref bi_gender, ref bytes, ref c_add);
+            fs.Write(bytes, 0, bytes.Length);
+            fs.Close();
+        }
+    }
+}
