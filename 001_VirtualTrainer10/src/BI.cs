@@ -6,7 +6,7 @@ namespace Virtual_Trainer_1._0
 	/// Holds one dated body measurement record and serialises it as a fixed 95-byte block in
 	/// Global.gv_basic_file, whose first four bytes are the key used for date ordering.
 	/// </summary>
-	class BI
+	partial class BI
 	{//class that will contain containing individual biodata records
 		// uint key = "yyyymmdd";
 		// byte bodyfat = 0=unknown,1=low,2=normal,3=high;
@@ -49,41 +49,6 @@ namespace Virtual_Trainer_1._0
 		private float bi_current_waist;
 		private float bi_current_thigh;
 		private float bi_current_calf;
-
-		public BI()
-		{
-			bi_key = 19000101;
-			bi_record_date = new DateTime(1900, 1, 1, 0, 0, 0);
-			bi_lc_date = new DateTime(1900, 1, 1, 0, 0, 0);
-
-			bi_bodyfat = 0;
-			bi_activity_level = 0;
-			bi_diet_ratio = 0;
-
-			bi_c_fat = 0;
-			bi_c_pro = 0;
-			bi_c_carb = 0;
-
-			bi_height_inches = 0;
-			bi_weight_lbs = 0;
-
-			bi_height_meters = 0;
-			bi_weight_kgs = 0;
-
-			bi_wrist = 0;
-			bi_ankle = 0;
-			bi_knee = 0;
-			bi_hips = 0;
-			bi_skull = 0;
-
-
-			bi_current_neck = 0;
-			bi_current_chest = 0;
-			bi_current_upper_arm = 0;
-			bi_current_waist = 0;
-			bi_current_thigh = 0;
-			bi_current_calf = 0;
-		}
 
 		#region overall accessors and mutators
 
@@ -141,20 +106,6 @@ namespace Virtual_Trainer_1._0
 				i = 0;
 			}
 			return i;
-		}
-
-		public double getHeight(int i)//1=metric;anything else=standard
-		{
-			double d = 0;
-			if (i == 1)
-			{
-				d = bi_height_meters;
-			}
-			else
-			{
-				d = bi_height_inches;
-			}
-			return d;
 		}
 		/// <summary>
 		/// Stores both units at once so later reads in either system need no conversion; for

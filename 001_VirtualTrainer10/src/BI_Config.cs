@@ -5,13 +5,12 @@ namespace Virtual_Trainer_1._0
 	/// <summary>
 	/// Holds the single 7-byte config record: year (2 bytes), month, day, units and gender.
 	/// </summary>
-	class BI_Config
+	partial class BI_Config
 	{
 		//class that handles the bi_config file
 		private ushort bi_birthdate_year;
 		private byte bi_birthdate_month;
 		private byte bi_birthdate_day;
-		private byte bi_units;
 		private byte bi_gender;
 
 		/// <summary>
@@ -25,14 +24,6 @@ namespace Virtual_Trainer_1._0
 
 			bi_units = 0;
 			bi_gender = 0;
-		}
-
-		#region overall accessors and mutators
-		public void setBirthDate(DateTime d)
-		{
-			bi_birthdate_year = (ushort)d.Year;
-			bi_birthdate_month = (byte)d.Month;
-			bi_birthdate_day = (byte)d.Day;
 		}
 		public byte getUnits()
 		{

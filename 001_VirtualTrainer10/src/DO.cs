@@ -5,7 +5,7 @@ namespace Virtual_Trainer_1._0
 	/// <summary>
 	/// A diet record is 9 bytes: an 8-byte key followed by a one-byte serving count.
 	/// </summary>
-	class DO
+	partial class DO
 	{//class that contains individual diet records
 	 // ulong key;
 	 // byte servings=number of meals;

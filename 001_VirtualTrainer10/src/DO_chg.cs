@@ -6,7 +6,7 @@ namespace Virtual_Trainer_1._0
 	/// A diet change record is 23 bytes: a 4-byte key, two 8-byte tick counts, then hour, minute
 	/// and second.
 	/// </summary>
-	class DO_chg
+	partial class DO_chg
 	{//class that contains individual diet change records
 		// uint key;
 

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Virtual_Trainer_1._0
 {
-    class Global
+    partial class Global
     {
 
         #region GLOBAL CONSTANTS
@@ -55,15 +55,6 @@ namespace Virtual_Trainer_1._0
         //Are we to use previous workout date to get workout records
         public static bool gv_wo_use_prev_date = false;
         public static bool gv_do_use_prev_date = false;
-
-        #endregion
-        
-        #region STRINGS, NUMERICS, AND LISTS
-
-        //GENERAL CONSTANTS
-
-        //File Extensions
-        private static string gc_file_ext = ".vtf";
         private static string gc_config_file_ext = "_config.vtf";
 
         //Backup File Marker
@@ -176,9 +167,6 @@ namespace Virtual_Trainer_1._0
 
         //DISTANCE CONSTANTS
         public const double gc_inches_in_foot = 12;
-
-        //FRACTIONS OF A FOOT
-        public const double gc_1_inch = 0.08;    //0.08333333
         public const double gc_2_inch = 0.17;    //0.16666667
         public const double gc_3_inch = 0.25;    //0.25
         public const double gc_4_inch = 0.33;    //0.33333333
@@ -199,12 +187,10 @@ namespace Virtual_Trainer_1._0
         public const byte gc_123 = 0;
         public const byte gc_124 = 1;
         public const byte gc_cdr = 2;
-        public const byte gc_al_vl = 0;
         public const byte gc_al_li = 1;
         public const byte gc_al_mo = 2;
         public const byte gc_al_he = 3;
         public const byte gc_al_vh = 4;
-        public const byte gc_bf_lt14 = 0;
         public const byte gc_bf_1420 = 1;
         public const byte gc_bf_2028 = 2;
         public const byte gc_bf_gt28 = 3;
@@ -222,9 +208,6 @@ namespace Virtual_Trainer_1._0
         //Meters in Inch
         public const double gc_meters_in_inch = 0.254;
 
-        //BODY MASS INDEX
-        public const double gc_bmi = 704.5;
-
         //CALORIC NEEDS CONSTANTS
 
         //General
@@ -233,7 +216,6 @@ namespace Virtual_Trainer_1._0
         public const byte gc_tdce_2 = 2;
         public const byte gc_tdce_3 = 3;
         public const byte gc_tdce_4 = 4;
-        public const byte gc_tdce = 24;
         public const byte gc_male_tdce_mult = 1;
         public const double gc_fem_tdce_mult = 0.90;
         /// <summary>
@@ -264,7 +246,6 @@ namespace Virtual_Trainer_1._0
         //BODY FAT RANGES
         public const double gc_bf10 = 0.10;
         public const double gc_bf15 = 0.15;
-        public const double gc_bf25 = 0.25;
         public const double gc_bf30 = 0.30;
 
         //CALORIES PER GRAM OF CARBS, PROTEIN, FAT, RESPECTIVELY
@@ -276,13 +257,6 @@ namespace Virtual_Trainer_1._0
 
         //Days in a year
         public const double gc_days_in_year = 365.25;
-
-        //Max Heartrate beats per minute
-        public const byte gc_max_heart_rate = 220;
-
-
-        //MEASUREMENTS CONSTANTS
-        public const double gc_neck = 0.79;
         public const double gc_chest = 1.48;
         public const double gc_arms = 2.52;
         public const double gc_waist = 0.86;
@@ -379,12 +353,6 @@ namespace Virtual_Trainer_1._0
 
         //Food - (only file that uses foex)
         public const byte gc_fo_ex_key_len = 5;
-
-
-        //General
-
-        public const byte gc_prefix_len = 8; //Bytes in Record's characters before the data
-        public const byte gc_char_name_len = 100; // Length of name (exercise, food, etc.) in chars
         public const byte gc_dropdown_len = 110; //Length of the array used for the dropdown
 
         //Sizes
@@ -397,11 +365,6 @@ namespace Virtual_Trainer_1._0
         public const byte gc_long_byte_size = 8;
         public const byte gc_double_byte_size = 8;
         public const byte gc_date_time_byte_size = 8;
-
-
-        //Content File Record and Index Sizes
-
-        public const byte gc_bi_record_size = 95; //The number of bytes in the BI record
         /// <summary>
         /// The year takes 2 bytes at 0; month, day, units, gender and age take 1 byte each, for 7
         /// bytes.
@@ -481,10 +444,6 @@ namespace Virtual_Trainer_1._0
         public const byte ex_exercise_bp_index = 3;
         public const byte ex_exercise_equip_index = 4;
         public const byte ex_exercise_name_index = 5;
-
-        //Workout File Record Offsets
-
-        public const byte wo_key_index = 0;                       //All
         public const byte wo_weight_index = 8;                           //WorkoutGridView
         public const byte wo_reps_index = 12;                            //WorkoutGridView
         public const byte wo_rest_index = 14;                            //WorkoutGridView
@@ -577,9 +536,6 @@ namespace Virtual_Trainer_1._0
         //Exercise Filtering
 
         public const byte gc_ex_equip_prefix_len = 2;
-
-        //Exercise List Index
-        public const byte gc_ex_chest = 0;
         public const byte gc_ex_delts = 1;
         public const byte gc_ex_traps = 2;
         public const byte gc_ex_lats = 3;

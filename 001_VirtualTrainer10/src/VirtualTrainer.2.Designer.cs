@@ -10,7 +10,6 @@ namespace Virtual_Trainer_1._0
         private TextBox FO_VitA_TextBox;
         private TextBox FO_Iron_TextBox;
         private TextBox FO_Calcium_TextBox;
-        private ComboBox FO_Edit_ComboBox;
         private ComboBox FO_ServingUnits_ComboBox;
         private TextBox FO_ServingSize_TextBox;
         private TextBox FO_Protein_TextBox;
@@ -53,21 +52,7 @@ namespace Virtual_Trainer_1._0
         private TextBox FO_Tin_TextBox;
         private TextBox FO_Nickel_TextBox;
         private TextBox FO_Boron_TextBox;
-        private OpenFileDialog ImportFileDialog;
         private Button FO_Import_Button;
         private Button FO_Export_Button;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -381,13 +381,6 @@ namespace Virtual_Trainer_1._0
             BI_Fat_TextBox.Text = BI_Protein_TextBox.Text = BI_Carbs_TextBox.Text = string.Empty;
         }
 
-        private void BI_SetCustomDietRatioTextBoxes()
-        {
-            BI_Fat_TextBox.Text = Global.gv_basic_file[23].ToString();
-            BI_Protein_TextBox.Text = Global.gv_basic_file[27].ToString();
-            BI_Carbs_TextBox.Text = Global.gv_basic_file[31].ToString();
-        }
-
         //body fat
         private void BI_Check_0_14_BodyFat_RadioButton()
         {
@@ -671,11 +664,6 @@ namespace Virtual_Trainer_1._0
             // in the config, not in the record.
             a_bi.insertRecord();
             a_bi_config.generateFile();
-        }
-
-        private void BI_Save_Button_Click(object sender, EventArgs e)
-        {
-            BI_Save(0);
         }
 
         //---------------------------------------RADIOBUTTONS EVENTS-------------------------------------------

@@ -1272,11 +1272,6 @@ namespace Virtual_Trainer_1._0
             }
         }
 
-        private void WO_DataGridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
-        {
-            MessageBox.Show("Error at column " + e.ColumnIndex + " in row " + e.RowIndex);
-        }
-
         private void WO_Submit_Button_Click(object sender, EventArgs e)
         {
 

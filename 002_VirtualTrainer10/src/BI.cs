@@ -7,32 +7,8 @@ namespace Virtual_Trainer_1._0
     /// One dated body record. Persisted as a fixed 95-byte block whose first four bytes are the
     /// date key, and kept newest first in Global.gv_basic_file.
     /// </summary>
-    class BI
+    partial class BI
     {
-        private uint bi_key; //basicinfo database key
-        private DateTime bi_record_date; //date the record was created/updated
-        private DateTime bi_lc_date; //last changed
-        private byte bi_bodyfat; //%
-        private byte bi_activity_level; //physical activity
-        private byte bi_diet_ratio; //daily nutrient targets
-        private float bi_c_fat; //custom fat ratio
-        private float bi_c_pro; //custom protein
-        private float bi_c_carb; //custom carbs
-        private float bi_height_inches; //height
-        private float bi_weight_lbs; //weight
-        private float bi_height_meters;
-        private float bi_weight_kgs;
-        private float bi_wrist; //wrist circumference
-        private float bi_ankle; //ankle circumference
-        private float bi_knee; //knee circumference
-        private float bi_hips; //hip circumference
-        private float bi_skull; //skull circumference
-        private float bi_current_neck; //neck circumference
-        private float bi_current_chest; //chest circumference
-        private float bi_current_upper_arm; //upper arm circumference
-        private float bi_current_waist; //waist circumference
-        private float bi_current_thigh; //thigh circumference
-        private float bi_current_calf; //calf circumference
 
         public BI()
         {
@@ -64,35 +40,17 @@ namespace Virtual_Trainer_1._0
             bi_current_thigh = 0;
             bi_current_calf = 0;
         }
-        
-        //get/set attributes
-        public DateTime getRecordDate()
-        {
-            return bi_record_date; 
-        }
         public void setRecordDate(DateTime d)
         {
             bi_record_date = d;
-        }
-        public int getBodyfat()
-        {
-            return bi_bodyfat;
         }
         public void setBodyfat(byte b)
         {
             bi_bodyfat = b;
         }
-        public int getActivityLevel()
-        {
-            return bi_activity_level;
-        }
         public void setActivityLevel(byte b)
         {
             bi_activity_level = b;
-        }
-        public int getDietRatio()
-        {
-            return bi_diet_ratio;
         }
         public void setDietRatio(byte b)
         {
@@ -143,19 +101,6 @@ namespace Virtual_Trainer_1._0
                 bi_height_meters = (float)(bi_height_inches *.0254);
             }
         }
-        public double getWeight(int i)
-        {
-            double d = 0;
-            if (i == 1)
-            {
-                d = bi_weight_kgs;
-            }
-            else
-            {
-                d = bi_weight_lbs;
-            }
-            return d;
-        }
         /// <summary>
         /// Same idea with a factor of 2.2. For example, 100 kg is stored as 220 lb, and 220 lb is
         /// stored as 100 kg.
@@ -195,41 +140,21 @@ namespace Virtual_Trainer_1._0
             bi_c_pro = (float)d2;
             bi_c_carb = (float)d3;
         }
-        public double getWrist()
-        {
-            return bi_wrist; 
-        }
         public void setWrist(double d1, byte p_units)
         {
             bi_wrist = (float)d1; //gv_distance_system conversion not necessary
-        }
-        public double getAnkle()
-        {
-            return bi_ankle; 
         }
         public void setAnkle(double d1, byte p_units)
         {
             bi_ankle = (float)d1; //gv_distance_system conversion not necessary
         }
-        public double getKnee()
-        {
-            return bi_knee;
-        }
         public void setKnee(double d1, byte p_units)
         {
             bi_knee = (float)d1; //gv_distance_system conversion not necessary
         }
-        public double getHips()
-        {
-            return bi_hips;
-        }
         public void setHips(double d1, byte p_units)
         {
             bi_hips = (float)d1; //gv_distance_system conversion not necessary
-        }
-        public double getSkull()
-        {
-            return bi_skull;
         }
         public void setSkull(double d1, byte p_units)
         {
@@ -400,49 +325,25 @@ namespace Virtual_Trainer_1._0
             rtrn[8] = (ushort)((rtrn[2] / (d * 9)) * q_fat);
             return rtrn;
         }
-        public double getCurrentNeck()
-        {
-            return bi_current_neck;
-        }
         public void setCurrentNeck(double d1)
         {
             bi_current_neck = (float)d1;
-        }
-        public double getCurrentChest()
-        {
-            return bi_current_chest;
         }
         public void setCurrentChest(double d1)
         {
             bi_current_chest = (float)d1;
         }
-        public double getCurrentUpperArm()
-        {
-            return bi_current_upper_arm;
-        }
         public void setCurrentUpperArm(double d1)
         {
             bi_current_upper_arm = (float)d1;
-        }
-        public double getCurrentWaist()
-        {
-            return bi_current_waist;
         }
         public void setCurrentWaist(double d1)
         {
             bi_current_waist = (float)d1;
         }
-        public double getCurrentThigh()
-        {
-            return bi_current_thigh;
-        }
         public void setCurrentThigh(double d1)
         {
             bi_current_thigh = (float)d1;
-        }
-        public double getCurrentCalf()
-        {
-            return bi_current_calf;
         }
         public void setCurrentCalf(double d1)
         {
@@ -688,11 +589,6 @@ namespace Virtual_Trainer_1._0
             tmp_d = (byte)Math.Floor((p_uint_date - (tmp_y * Math.Pow(10, Global.gc_short_key_year_multiplier)) - (tmp_m * Math.Pow(10, Global.gc_short_key_month_multiplier))) / Math.Pow(10, Global.gc_short_key_day_multiplier));
             dt = new DateTime(tmp_y, tmp_m, tmp_d);
             return dt.Ticks;
-        }
-
-        public void setLCDate(DateTime d)
-        {
-            bi_lc_date = d;
         }
         public void getLCDate(DateTime d)
         {

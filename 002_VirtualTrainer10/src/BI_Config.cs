@@ -6,26 +6,13 @@ namespace Virtual_Trainer_1._0
     /// <summary>
     /// Profile settings: birth date, units and gender, saved as a 7-byte file.
     /// </summary>
-    class BI_Config
+    partial class BI_Config
     {
-        private ushort bi_birthdate_year;
-        private byte bi_birthdate_month;
-        private byte bi_birthdate_day;
         /// <summary>
         /// 0 means pounds and inches, 1 means kilograms and metres. This is the p_units value
         /// passed to BI's setters.
         /// </summary>
         private byte bi_units; //0=lb, 1=kg
-        private byte bi_gender; //0 = male, 1= female
-
-        public BI_Config()
-        {
-            bi_birthdate_year = 1900;
-            bi_birthdate_month = 1;
-            bi_birthdate_day = 1;
-            bi_units = 0;
-            bi_gender = 0;
-        }
 
         //get/set attributes
         public DateTime getBirthDate()
@@ -40,17 +27,9 @@ namespace Virtual_Trainer_1._0
             bi_birthdate_month = (byte)d.Month;
             bi_birthdate_day = (byte)d.Day;
         }
-        public byte getUnits()
-        {
-            return bi_units;
-        }
         public void setUnits(byte b)
         {
             bi_units = b;
-        }
-        public byte getGender()
-        {
-            return bi_gender;
         }
         public void setGender(byte b)
         {

@@ -6,18 +6,8 @@ namespace Virtual_Trainer_1._0
     /// Meal record held as a 9-byte block in Global.gv_diet_file: 8-byte key at offset 0, then 1
     /// servings byte at offset 8. The file is kept in descending key order, largest key first.
     /// </summary>
-    class DO
+    partial class DO
     {
-        //Declared Variables
-        private ulong do_key; //Primary Key
-        private byte do_servings;
-
-        //Default Constructor
-        public DO()
-        {
-            do_key = 0; 
-            do_servings = 0;
-        }
         public UInt64 getKey()
         {
             return do_key;
@@ -49,10 +39,6 @@ namespace Virtual_Trainer_1._0
 
             }
             return b;
-        }
-        public byte getServings()
-        {
-            return do_servings;
         }
         public void setServings(byte p_servings)
         {

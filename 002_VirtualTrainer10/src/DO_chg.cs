@@ -6,15 +6,10 @@ namespace Virtual_Trainer_1._0
     /// Meal change-history record of 23 bytes: 4-byte key, two 8-byte DateTimes, then hour, minute
     /// and second bytes. It is kept in descending key order like DO.
     /// </summary>
-    class DO_chg
+    partial class DO_chg
     {
         //Declared Variables
         private UInt32 do_chg_key; //Primary Key
-        private DateTime do_entry_date;
-        private DateTime do_lc_date;
-        private byte do_meal_hr;
-        private byte do_meal_min;
-        private byte do_meal_sec;
 
         //Default Constructor
         public DO_chg()

@@ -6,20 +6,8 @@ using System.IO;
 
 namespace Virtual_Trainer_1._0
 {
-	class Global
+	partial class Global
 	{
-        // MEASUREMENT DATE
-        public static DateTime gv_measure_date;
-
-        // FILE ARRAYS
-        public static byte[] gv_diet_file = new byte[0];
-        public static byte[] gv_diet_chg_file = new byte[0];
-        public static byte[] gv_workout_file = new byte[0];
-        public static byte[] gv_workout_chg_file = new byte[0];
-        public static byte[] gv_exercise_file = new byte[0];
-        public static byte[] gv_food_file = new byte[0];
-        public static byte[] gv_basic_file = new byte[0];
-        public static byte[] gv_bi_config_file = new byte[0];
 
         /* 
          * CONSTANTS SECTION
@@ -29,36 +17,6 @@ namespace Virtual_Trainer_1._0
 
         // FILE EXTENSIONS
         private static string gc_file_ext = ".vtf";
-        private static string gc_config_file_ext = "_config.vtf";
-        public static string gc_bck_file = "_bck_";
-
-        // FILE PATHS
-        public static string gc_home_dir = "C:\\Users\\" + Environment.UserName
-                                            + "\\Virtual Trainer 1.0\\";
-        public static string gc_bi_dirname = "C:\\Users\\" + Environment.UserName
-                                            + "\\Virtual Trainer 1.0\\BI\\";
-        public static string gc_bi_filename = Environment.UserName + "_bi" + gc_file_ext;
-        public static string gc_bi_config_dirname = "C:\\Users\\" + Environment.UserName
-                                            + "\\Virtual Trainer 1.0\\BI\\";
-        public static string gc_bi_config_filename = Environment.UserName 
-                                            + "_bi" + gc_config_file_ext;
-
-        public static string gc_fo_dirname = "C:\\Users\\" + Environment.UserName
-                                            + "\\Virtual Trainer 1.0\\FO\\";
-        public static string gc_fo_filename = Environment.UserName + "_foods" + gc_file_ext;
-        public static string gc_ex_dirname = "C:\\Users\\" + Environment.UserName 
-                                            + "\\Virtual Trainer 1.0\\EX\\";
-        public static string gc_ex_filename = Environment.UserName + "_exercises" + gc_file_ext;
-
-        public static string gc_do_dirname = "C:\\Users\\" + Environment.UserName 
-                                            + "\\Virtual Trainer 1.0\\DO\\";
-        public static string gc_do_filename = Environment.UserName + "_diet" + gc_file_ext;
-        public static string gc_do_chg_filename = Environment.UserName + "_diet_chg" + gc_file_ext;
-
-        public static string gc_wo_dirname = "C:\\Users\\" + Environment.UserName 
-                                            + "\\Virtual Trainer 1.0\\WO\\";
-        public static string gc_wo_filename = Environment.UserName + "_workout" + gc_file_ext;
-        public static string gc_wo_chg_filename = Environment.UserName + "_workout_chg" + gc_file_ext;
 
         public static string gc_fo_units_filename = Environment.UserName + "_FO_Units.txt";
         public static string gc_ex_equip_filename = Environment.UserName + "_EX_Equipment.txt";
@@ -78,177 +36,40 @@ namespace Virtual_Trainer_1._0
             +" Selenium, Copper, Manganese, Chromium, Molybdenum, Chloride, Boron, Nickel, Tin, Silicon, "
             +"Vanadium, Lutein, Lycopene";
         public static string gc_fo_export_filename = "Food_Export.csv";
-
-        // CONSTANTS
-        public const double gc_inches_in_foot = 12;
         /// <summary>
         /// Each value is the number of inches divided by 12, rounded to two places. For example 5
         /// inches gives 5/12 = 0.42 foot.
         /// </summary>
         public const double gc_1_inch		= 0.08;
-        public const double gc_2_inch		= 0.17;
-        public const double gc_3_inch		= 0.25;
-        public const double gc_4_inch		= 0.33;
-        public const double gc_5_inch		= 0.42;
         public const double gc_6_inch		= 0.5;
-        public const double gc_7_inch		= 0.58;
-        public const double gc_8_inch		= 0.67;
-        public const double gc_9_inch		= 0.75;
-        public const double gc_10_inch		= 0.83;
-        public const double gc_11_inch		= 0.92;
-
-        // UNITS OF MEASURE
-        public const byte gc_eng = 0;
-        public const byte gc_metric = 1;
-
-        // MEASUREMENTS
-        public const byte gc_123 = 0; // Three measurements
-        public const byte gc_124 = 1; // Four measurements
-        public const byte gc_cdr = 2; // Custom data range
 
         // ACTIVITY LEVEL CLASSIFICATION
         public const byte gc_al_vl = 0;     // Very low
-        public const byte gc_al_li = 1;     // Light
-        public const byte gc_al_mo = 2;     // moderate
-        public const byte gc_al_he = 3;     // High
-        public const byte gc_al_vh = 4;     // Very high
 
         // BODY FAT CLASSIFICATION
         public const byte gc_bf_lt14 = 0;   // < 14%
-        public const byte gc_bf_1420 = 1;   // 14%-20%
-        public const byte gc_bf_2028 = 2;   // 20%-28%
-        public const byte gc_bf_gt28 = 3;   // > 28%
-
-        // GENDER
-        public const byte   gc_male     =   0;
-        public const byte   gc_female   =   1;
-
-        // CONVERSIONS
-        public const double gc_kgs_lbs          = 2.2; // Conversion from KGs to Lbs
         /// <summary>
         /// 704.5 scales lb/in² to BMI. For example 180 lb at 70 in gives 180*704.5/4900, or about
         /// 25.9.
         /// </summary>
         public const double gc_bmi              = 704.5; // Formula to calculate BMI
 
-        // TDCE Levels
-        public const byte gc_tdce_0 = 0;      // Sedentary (little or no exercise)
-        public const byte gc_tdce_1 = 1;      // Lightly active (1-3 d/wk)
-        public const byte gc_tdce_2 = 2;      // Moderately active (3-5 d/wk)
-        public const byte gc_tdce_3 = 3;      // Very active (6-7 d/wk)
-        public const byte gc_tdce_4 = 4;      // Extremely active (>7 days/wk)
-
         // TDCE Arrays and Levels
         public const byte gc_tdce = 24;    // The number of entries in the 2-dimensional arrays
-        public const byte gc_male_tdce_mult = 1;   // Multiple in formula to find TDEE cals
         public const double gc_fem_tdce_mult = 0.9; // Multiple in formula to find TDEE cals
-        public const byte gc_tdce_len = 9;          // How many elements in the subarrays
-        public const byte gc_tdce_index = 0;        // TDCE array index
-        public const byte gc_tdce_low_cal_index = 1; // Low calorie array index
-        public const byte gc_tdce_high_cal_index = 2; // High calorie array index
-        public const byte gc_tdce_low_carb_index = 3; // Low carb array index
-        public const byte gc_tdce_high_carb_index = 4; // High carb array index
-        public const byte gc_tdce_low_pro_index = 5; // Low protein array index
-        public const byte gc_tdce_high_pro_index = 6; // High protein array index
-        public const byte gc_tdce_low_fat_index = 7; // Low fat array index
-        public const byte gc_tdce_high_fat_index = 8; // High fat array index
-
-        // Diet Activity Multipliers
-        public const double gc_dam_vl   =   1.3; // Very low activity
-        public const double gc_dam_li   =   1.55; // Low activity
-        public const double gc_dam_mod  =   1.65; // Moderate activity
-        public const double gc_dam_he   =   1.8; // High activity
-        public const double gc_dam_vh   =   2.0; // Very high activity
 
         // Caloric breakdowns provided by
         // https://www.bridgestonetire.com/resources/ebooks/sports-nutrition/importance-of-carbs-proteins-and-fats/
 
         // Body Fat % Constants (percentages displayed as decimal)
         public const double gc_bf25 = 0.25;
-        public const double gc_bf30 = 0.30;
-        public const double gc_bf10 = 0.10;
-        public const double gc_bf15 = 0.15;
-
-        // Caloric Breakdown formula multipliers
-        public const byte gc_cal_carb = 4;  // Calories in a gram of carbs
-        public const byte gc_cal_pro = 4;   // Calories in a gram of protein
-        public const byte gc_cal_fat = 9;   // Calories in a gram of fat
 
         // EXERCISE SECTION
         // BODY PART CONSTANTS
         public const byte gc_ex_chest          = 0;
-        public const byte gc_ex_delts          = 1;
-        public const byte gc_ex_traps          = 2;
-        public const byte gc_ex_lats           = 3;
-        public const byte gc_ex_rhomboids      = 4;
-        public const byte gc_ex_lowerback      = 5;
-        public const byte gc_ex_biceps         = 6;
-        public const byte gc_ex_triceps        = 7;
-        public const byte gc_ex_forearms       = 8;
-        public const byte gc_ex_abs            = 9;
-        public const byte gc_ex_obliques       = 10;
-        public const byte gc_ex_quadriceps     = 11;
-        public const byte gc_ex_hamstrings     = 12;
-        public const byte gc_ex_calves         = 13;
-        public const byte gc_ex_whole          = 14;
-
-        // EQUIPMENT CONSTANTS
-        public const byte gc_ex_bb_int          = 0;
-        public const byte gc_ex_db_int          = 1;
-        public const byte gc_ex_eb_int          = 2;
-        public const byte gc_ex_ez_int          = 3;
-        public const byte gc_ex_re_int          = 4;
-        public const byte gc_ex_ma_int          = 5;
-        public const byte gc_ex_mb_int          = 6;
-        public const byte gc_ex_js_int          = 7;
-        public const byte gc_ex_no_int          = 8;
-        public const byte gc_ex_bw_int          = 9;
-
-        public const string gc_ex_bb = "BB";
-        public const string gc_ex_db = "DB";
-        public const string gc_ex_eb = "EB";
-        public const string gc_ex_ez = "EZ";
-        public const string gc_ex_re = "RE";
-        public const string gc_ex_ma = "MA";
-        public const string gc_ex_mb = "MB";
-        public const string gc_ex_js = "JS";
-        public const string gc_ex_no = "NO";
-        public const string gc_ex_bw = "BW";
-
-        // GUI DESCRIPTIVE STRINGS
-        public const string gc_chest_string       = "Chest (Pectoralis)";
-        public const string gc_delts_string       = "Shoulders (Deltoids)";
-        public const string gc_traps_string       = "Shoulders (Trapezius)"; 
-        public const string gc_lats_string        = "Back (Latissimus)";
-        public const string gc_rhomboids_string   = "Back (Rhomboids)";
-        public const string gc_lowerback_string   = "Lower Back";
-        public const string gc_biceps_string      = "Biceps";
-        public const string gc_triceps_string     = "Triceps";
-        public const string gc_forearms_string    = "Forearms";
-        public const string gc_abs_string         = "Abdominals (Rectus Abdominis)";
-        public const string gc_obliques_string    = "Abdominals (Obliques)";
-        public const string gc_quadriceps_string  = "Quadriceps";
-        public const string gc_hamstrings_string  = "Hamstrings";
-        public const string gc_calves_string      = "Calves";
-        public const string gc_whole_string       = "Whole Body";
 
         // SET LIMIT AND USER MESSAGES
         public const int gc_max_sets = 256;
-        public const string gc_success = "Success!";
-        public const string gc_file_proc = "File Processed!";
-        public const string gc_error = "Error!";
-        public const string gc_max_msg = "Maximum number of sets reached.";
-        public const string gc_dgv_error_01 = "Error at column ";
-        public const string gc_dgv_error_02 = " in row ";
-        public const string gc_save_work_01 = "Would you like to save your work?";
-        public const string gc_save_cap_01 = "Save changes?";
-        public const string gc_foex_save_cap_00 = "Warning!";
-        public const string gc_ex_save_msg_00 = "Exercise will not be renamed since Rename field is blank.";
-        public const string gc_fo_save_msg_00 = "Food will not be renamed since Rename field is blank.";
-        public const string gc_record_fail_msg = "Failed to modify record!";
-        public const string gc_fail_file_read = "Failed to read file";
-        public const string gc_del_conf_00 = "Are you sure you want to delete?";
-        public const string gc_del_cap_00 = "Confirm Delete?";
 
         // MAXIMUM HEART RATE
         // http://www.topendsports.com/testing/heart-rate-target-zone.htm
@@ -257,12 +78,6 @@ namespace Virtual_Trainer_1._0
         // NAVY BODY COMPOSITION CONSTANTS
         // https://www.ncfe.net/sites/default/files/resources/fitness_exercises/1.3.pdf
         public const double gc_neck = 0.79;
-        public const double gc_chest = 1.48;
-        public const double gc_arms = 2.52;
-        public const double gc_waist = 0.86;
-        public const double gc_thigh = 1.75;
-        public const double gc_calf = 1.92;
-        public const double gc_weight = 2.95;
 
         public const double gc_fe_neck = 0.79;
         public const double gc_fe_chest = 1.5;
@@ -293,98 +108,27 @@ namespace Virtual_Trainer_1._0
         // 50-60% OF 1RM - MUSCULAR ENDURANCE
         public const double gc_musEnd_low = .5;
         public const double gc_musEnd_high = .6;
-
-        // BODY FAT CALORIC PERCENTAGE ALLOWANCE
-        public const byte gc_bf_mult_1 = 1;
         public const double gc_bf_mult_95 = .95;
         public const double gc_bf_mult_90 = .9;
         public const double gc_bf_mult_85 = .85;
-
-        // INCHES IN A METER
-        public const double gc_inches_in_meter = 39.3701;
         /// <summary>
         /// This value is the centimetres-per-inch figure divided by 10. It is not the reciprocal of
         /// gc_inches_in_meter, which would be about 0.0254.
         /// </summary>
         public const double gc_meters_in_inch = .254;
-
-        // DAYS IN A YEAR CONSTANT
-        public const double gc_days_in_year = 365.25;
-
-        // GENERAL CONSTANTS
-        public const string gc_breakfast    = "Breakfast";
-        public const string gc_brunch       = "Brunch";
-        public const string gc_lunch        = "Lunch";
-        public const string gc_dinner       = "Dinner";
-        public const string gc_snack_1      = "Snack #1";
-        public const string gc_snack_2      = "Snack #2";
-        public const string gc_snack_3      = "Snack #3";
-        public const string gc_snack_4      = "Snack #4";
-        public const string gc_snack_5      = "Snack #5";
-        public const string gc_snack_6      = "Snack #6";
-        public const string gc_bmi_underweight = "Underweight";
-        public const string gc_bmi_normal      = "Normal";
-        public const string gc_bmi_overweight  = "Overweight";
-        public const string gc_bmi_obeseI      = "Obesity, Class I";
-        public const string gc_bmi_obeseII     = "Obesity, Class II";
-        public const string gc_bmi_obeseIII    = "Extreme Obesity, Class III";
-        public const string gc_m_lt14       = "<14%";
-        public const string gc_m_1420 = "14%-20%";
-        public const string gc_m_2028 = "20%-28%";
-        public const string gc_m_gt28 = ">28%";
-        public const string gc_w_lt18 = "<18%";
-        public const string gc_w_1828 = "18%-28%";
-        public const string gc_w_2838 = "28%-38%";
-        public const string gc_w_gt38 = ">38%";
-        public const string gc_cm = "cm";
-        public const string gc_in = "in.";
-        public const string gc_3_dec = "F3";
-        public const string gc_2_dec = "F";
-        public const string gc_0_dec = "F0";
-        public const string gc_comma_sep    = ",";
-
-        // BMI CLASSIFICATION THRESHOLDS
-        public static double gc_bmi_18_5 = 18.5;
-        public static double gc_bmi_25 = 25;
-        public static double gc_bmi_30 = 30;
-        public static double gc_bmi_35 = 35;
-        public static double gc_bmi_40 = 40;
-
-        // FO/EX FILE FORMAT CONSTANTS
-        public static char[] gc_foex_sep = { ' ', '-', ' ' };   // EX/FO Search Text Separator
-        public const byte gc_fo_ex_key_len  = 5;            // Number of character to hold each FO/EX Key
         /// <summary>
         /// Name chars start at this slot in pick-list buffers. It is 5 key digits plus the 3-char
         /// separator.
         /// </summary>
         public const byte gc_prefix_len     = 8;
-        public const byte gc_ex_equip_prefix_len = 2;
 
         // FILE SIZES
         public const byte gc_char_name_len  = 100;
-        public const byte gc_dropdown_len = 110;
-        public const byte gc_char_byte_size = 2;
-        public const byte gc_ushort_byte_size = 2;
-        public const byte gc_uint_byte_size = 4;
-        public const byte gc_float_byte_size = 4;
-        public const byte gc_short_date_size = 4;
-        public const byte gc_long_byte_size = 8;
-        public const byte gc_double_byte_size = 8;
-        public const byte gc_date_time_byte_size = 8;
         /// <summary>
         /// The sum of the bi_* field widths: 4-byte key, two 8-byte dates, three single bytes, and
         /// eighteen 4-byte floats starting at index 23, with the last one ending at 95.
         /// </summary>
         public const byte gc_bi_record_size = 95;
-        public const byte gc_bi_config_record_size = 7;
-        /// <summary>
-        /// 205 = 5 bytes of fixed fields followed by a 100-char UTF-16 name.
-        /// </summary>
-        public const byte gc_ex_record_size = 205;
-        public const byte gc_do_record_size = 9;
-        public const byte gc_do_chg_record_size = 23;
-        public const byte gc_wo_record_size = 26;
-        public const byte gc_wo_chg_record_size = 26;
         /// <summary>
         /// 317 = 117 bytes of fixed fields followed by a 100-char UTF-16 name at 2 bytes per char.
         /// </summary>
@@ -394,106 +138,6 @@ namespace Virtual_Trainer_1._0
         /// </summary>
         public static uint gv_basic_record_swap_size = 0xFFFF; // 16 bits = 65535 = FFFF
         public static uint gv_max_date_records = 2958159;
-
-        // Status
-        public const byte gc_active = 0;
-        public const byte gc_del = 0xFF;
-
-        // EXERCISE RECORD LAYOUT CONSTANTS
-        public const byte ex_exercise_key_index = 0;
-        public const byte ex_exercise_del_index = 2;
-        public const byte ex_exercise_bp_index = 3;
-        public const byte ex_exercise_equip_index = 4;
-        public const byte ex_exercise_name_index = 5;
-
-        // BASIC INFORMATION FILE LAYOUT
-        public const byte bi_key_index              = 0;
-        public const byte bi_record_date_index      = 4;
-        public const byte bi_lc_date_index          = 12;
-        public const byte bi_bodyfat_index          = 20;
-        public const byte bi_activity_level_index   = 21;
-        public const byte bi_diet_ratio_index       = 22;
-        public const byte bi_c_fat_index            = 23;
-        public const byte bi_c_pro_index            = 27;
-        public const byte bi_c_carb_index           = 31;
-        public const byte bi_height_inches_index    = 35;
-        public const byte bi_weight_lbs_index       = 39;
-        public const byte bi_height_meters_index    = 43;
-        public const byte bi_weight_kgs_index       = 47;
-        public const byte bi_wrist_index            = 51;
-        public const byte bi_ankle_index            = 55;
-        public const byte bi_knee_index             = 59;
-        public const byte bi_hips_index             = 63;
-        public const byte bi_skull_index            = 67;
-        public const byte bi_current_neck_index     = 71;
-        public const byte bi_current_chest_index    = 75;
-        public const byte bi_current_upper_arm_index=79;
-        public const byte bi_current_waist_index    = 83;
-        public const byte bi_current_thigh_index    = 87;
-        public const byte bi_current_calf_index     = 91;
-
-        // BASIC INFORMATION CONFIG RECORD
-        public const byte bi_config_birthdate_year_index     = 0;
-        public const byte bi_config_birthdate_month_index   = 2;
-        public const byte bi_config_birthdate_day_index     = 3;
-        public const byte bi_config_units_index             = 4;
-        public const byte bi_config_gender_index            = 5;
-        public const byte bi_config_age_index               = 6;
-
-        // FOOD RECORD LAYOUT INDECES CONSTANTS
-        public const byte fo_food_key_index = 0;
-        public const byte fo_del_index = 2;
-        public const byte fo_serving_size_index = 3;
-        public const byte fo_serv_units_index = 7;
-        public const byte fo_serv_fats_index = 9;
-        public const byte fo_serv_carbs_index = 13;
-        public const byte fo_serv_pro_index = 17;
-        public const byte fo_serv_calories_index = 21;
-        public const byte fo_serv_sat_fat_index = 23;
-        public const byte fo_serv_trans_fat_index = 27;
-        public const byte fo_serv_poly_fat_index = 31;
-        public const byte fo_serv_mono_fat_index = 35;
-        public const byte fo_serv_fiber_index = 39;
-        public const byte fo_serv_sugar_index = 43;
-        public const byte fo_serv_chole_index = 47;
-        public const byte fo_serv_sodium_index = 49;
-        public const byte fo_serv_potassium_index = 51;
-
-        public const byte fo_serv_vit_a_index = 53;
-        public const byte fo_serv_vit_c_index = 55;
-        public const byte fo_serv_vit_d_index = 57;
-        public const byte fo_serv_vit_e_index = 59;
-        public const byte fo_serv_vit_k_index = 61;
-        public const byte fo_serv_vit_b1_index = 63;
-        public const byte fo_serv_vit_b2_index = 65;
-        public const byte fo_serv_vit_b3_index = 67;
-        public const byte fo_serv_vit_b5_index = 69;
-        public const byte fo_serv_vit_b6_index = 71;
-        public const byte fo_serv_vit_b7_index = 73;
-        public const byte fo_serv_vit_b9_index = 75;
-        public const byte fo_serv_vit_b12_index = 77;
-
-        public const byte fo_serv_calcium_index = 79;
-        public const byte fo_serv_iron_index = 81;
-        public const byte fo_serv_phosph_index = 83;
-        public const byte fo_serv_iodine_index = 85;
-        public const byte fo_serv_magne_index = 87;
-        public const byte fo_serv_zinc_index = 89;
-        public const byte fo_serv_selenium_index = 91;
-        public const byte fo_serv_copper_index = 93;
-        public const byte fo_serv_manga_index = 95;
-        public const byte fo_serv_chromium_index = 97;
-        public const byte fo_serv_molybd_index = 99;
-        public const byte fo_serv_chloride_index = 101;
-        public const byte fo_serv_boron_index = 103;
-        public const byte fo_serv_nickel_index = 105;
-        public const byte fo_serv_tin_index = 107;
-        public const byte fo_serv_silicon_index = 109;
-        public const byte fo_serv_vanadium_index = 111;
-        public const byte fo_serv_lutein_index = 113;
-        public const byte fo_serv_lycopene_index = 115;
-
-        public const byte fo_food_name_index = 117;
 
 
         // DIET RECORD LAYOUT INDECES CONSTANTS
@@ -508,16 +152,6 @@ namespace Virtual_Trainer_1._0
         public static byte gc_long_key_num_multiplier = 10;
         public static byte gc_long_key_order_multiplier = 7;
         public static byte gc_long_key_foex_multiplier = 2;
-
-        public const byte do_key_index = 0;
-        public const byte do_servings_index = 8;
-
-        public const byte do_chg_key_index          = 0;
-        public const byte do_chg_entry_date_index   = 4;
-        public const byte do_chg_lc_date_index      = 12;
-        public const byte do_chg_time_hr_index      = 20;
-        public const byte do_chg_time_min_index     = 21;
-        public const byte do_chg_time_sec_index     = 22;
         // Calculators for diet key
         public static uint calcShortKey(DateTime p_diet_date, byte p_number)
         {
@@ -573,32 +207,8 @@ namespace Virtual_Trainer_1._0
         // RECORD KEY INDECES
         public const byte wo_key_index = 0;
 
-        // OTHER FIELDS INDECES
-        public const byte wo_weight_index = 8;
-        public const byte wo_reps_index = 12;
-        public const byte wo_rest_index = 14;
-        public const byte wo_superset_letter_index = 16;
-        public const byte wo_superset_order_index = 18;
-        public const byte wo_tempo_up_index = 19;
-        public const byte wo_tempo_dwn_index = 20;
-        public const byte wo_tempo_pau_index = 21;
-        public const byte wo_set_dist_index = 22;
-
         // MISC CONSTANTS
         public static uint gv_wo_do_page_multiplier = 4656937;
-
-        // WORKOUT CHANGES RECORD KEY INDECES 
-        public const byte wo_chg_key_index = 0;
-
-        // OTHER FIELDS INDECES
-        public const byte wo_chg_entry_date_index = 4;
-        public const byte wo_chg_lc_date_index = 12;
-        public const byte wo_chg_beg_hr_index = 20;
-        public const byte wo_chg_beg_min_index = 21;
-        public const byte wo_chg_beg_sec_index = 22;
-        public const byte wo_chg_end_hr_index = 23;
-        public const byte wo_chg_end_min_index = 24;
-        public const byte wo_chg_end_sec_index = 25;
 
 
         // GENERIC METHODS

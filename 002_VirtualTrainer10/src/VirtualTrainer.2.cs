@@ -314,23 +314,6 @@ namespace Virtual_Trainer_1._0
             p_do_chg_count = Global.checkFilePath(Global.gc_do_dirname, Global.gc_do_chg_filename);
 
         }
-//* != ---
-        private void LoadBasicInformationTab(ref int p_bi_count)
-        {
-            // ----------------------------------------------------
-            if (p_bi_count == 0)
-            {
-                BI_SetDefaultValues();
-            }
-            else
-            {
-                // Loads the first stored measurement record. The measure date is then copied from
-                // the picker, so it is set in both branches.
-                BI_LoadValues(0, 0);
-            }
-            Global.gv_measure_date = BI_MeasureDate_DatePicker.Value;
-            // ----------------------------------------------------
-        }
         private void LoadFoodTab(ref int p_fo_count)
         {
             // ----------------------------------------------------
@@ -426,30 +409,9 @@ namespace Virtual_Trainer_1._0
             TLC_Reps_ComboBox.SelectedIndex = 9;
             TLC_MaxStrength_RadioButton.Checked = true;
         }
-        private void BI_DefaultRadioButtons()
-        {
-            BI_English_RadioButton.Checked = true;
-            BI_123_RadioButton.Checked = true;
-            BI_Male_RadioButton.Checked = true;
-            BI_LT14_RadioButton.Checked = true;
-            BI_VeryLight_RadioButton.Checked = true;
-        }
-        private void BI_DefaultTextBoxes()
-        {
-            BI_DisableMetricTextBoxes();
-            BI_DisableCustomMacronutrients();
-        }
-        private void BI_DisableMetricTextBoxes()
-        {
-            BI_Meters_TextBox.Enabled = BI_KG_TextBox.Enabled = false;
-        }
         private void BI_DisableCustomMacronutrients()
         {
             BI_Fat_TextBox.Enabled = BI_Protein_TextBox.Enabled = BI_Carbs_TextBox.Enabled = false;
-        }
-        private void BI_EnableCustomMacronutrients()
-        {
-            BI_Fat_TextBox.Enabled = BI_Protein_TextBox.Enabled = BI_Carbs_TextBox.Enabled = true;
         }
         private void Read_BI_Config_File()
         {
@@ -467,79 +429,6 @@ namespace Virtual_Trainer_1._0
             {
             }
         }
-        private void BI_EnableEnglishTextBoxes()
-        {
-            BI_Inches_TextBox.Enabled = BI_LBS_TextBox.Enabled = true;
-        }
-        private void BI_CheckEnglishRadioButton()
-        {
-            BI_English_RadioButton.Checked = true;
-            BI_Metric_RadioButton.Checked = false;
-
-        }
-        private void BI_ClearMetricTextBoxes()
-        {
-            BI_KG_TextBox.Text = BI_Meters_TextBox.Text = string.Empty;
-        }
-        private void BI_SetEnglishTextBoxValues(double p_inches, double p_lbs)
-        {
-            BI_Inches_TextBox.Text = p_inches.ToString();
-            BI_LBS_TextBox.Text = p_lbs.ToString();
-        }
-        private void BI_EnableMetricTextBoxes()
-        {
-            BI_Meters_TextBox.Enabled = BI_KG_TextBox.Enabled = true;
-        }
-        private void BI_DisableEnglishTextBoxes()
-        {
-            BI_Inches_TextBox.Enabled = BI_LBS_TextBox.Enabled = false;
-        }
-        private void BI_CheckMetricRadioButton()
-        {
-            BI_English_RadioButton.Checked = false;
-            BI_Metric_RadioButton.Checked = true;
-        }
-        private void BI_ClearEnglishTextBoxes()
-        {
-            BI_Inches_TextBox.Text = BI_LBS_TextBox.Text = string.Empty;
-        }
-        private void BI_SetMetricTextBoxValues(double p_meters, double p_kgs)
-        {
-            BI_Meters_TextBox.Text = p_meters.ToString();
-            BI_KG_TextBox.Text = p_kgs.ToString();
-        }
-        private void BI_SetMaleRadioButton()
-        {
-            BI_Male_RadioButton.Checked = true;
-            BI_Female_RadioButton.Checked = false;
-        }
-        private void BI_SetFemaleRadioButton()
-        {
-            BI_Male_RadioButton.Checked = false;
-            BI_Female_RadioButton.Checked = true;
-        }
-        private void BI_Check_123_DietRatio_RadioButton()
-        {
-            BI_123_RadioButton.Checked = true;
-            BI_124_RadioButton.Checked = false;
-            BI_CustomDiet_RadioButton.Checked = false;
-        }
-        private void BI_Check_124_DietRatio_RadioButton()
-        {
-            BI_123_RadioButton.Checked = false;
-            BI_124_RadioButton.Checked = true;
-            BI_CustomDiet_RadioButton.Checked = false;
-        }
-        private void BI_Check_Custom_DietRatio_RadioButton()
-        {
-            BI_123_RadioButton.Checked = false;
-            BI_124_RadioButton.Checked = false;
-            BI_CustomDiet_RadioButton.Checked = true;
-        }
-        private void BI_ClearCustomDietRatioTextBoxes()
-        {
-            BI_Fat_TextBox.Text = BI_Protein_TextBox.Text = BI_Carbs_TextBox.Text = string.Empty;
-        }
         private void BI_SetCustomDietRatioTextBoxes()
         {
             // The custom fat, protein and carb percentages are single bytes at offsets 23, 27 and
@@ -548,82 +437,6 @@ namespace Virtual_Trainer_1._0
             BI_Fat_TextBox.Text = Global.gv_basic_file[23].ToString();
             BI_Protein_TextBox.Text = Global.gv_basic_file[27].ToString();
             BI_Carbs_TextBox.Text = Global.gv_basic_file[31].ToString();
-        }
-        private void BI_Check_0_14_BodyFat_RadioButton()
-        {
-            BI_LT14_RadioButton.Checked = true;
-            BI_1420_RadioButton.Checked = false;
-            BI_2028_RadioButton.Checked = false;
-            BI_GT28_RadioButton.Checked = false;
-        }
-        private void BI_Check_14_20_BodyFat_RadioButton()
-        {
-            BI_LT14_RadioButton.Checked = false;
-            BI_1420_RadioButton.Checked = true;
-            BI_2028_RadioButton.Checked = false;
-            BI_GT28_RadioButton.Checked = false;
-        }
-        private void BI_Check_20_28_BodyFat_RadioButton()
-        {
-            BI_LT14_RadioButton.Checked = false;
-            BI_1420_RadioButton.Checked = false;
-            BI_2028_RadioButton.Checked = true;
-            BI_GT28_RadioButton.Checked = false;
-        }
-        private void BI_Check_28_100_BodyFat_RadioButton()
-        {
-            BI_LT14_RadioButton.Checked = false;
-            BI_1420_RadioButton.Checked = false;
-            BI_2028_RadioButton.Checked = false;
-            BI_GT28_RadioButton.Checked = true;
-        }
-        private void BI_Check_VeryLight_ActivityLevel_RadioButton()
-        {
-            BI_VeryLight_RadioButton.Checked = true;
-            BI_Light_RadioButton.Checked = false;
-            BI_Moderate_RadioButton.Checked = false;
-            BI_Heavy_RadioButton.Checked = false;
-            BI_VeryHeavy_RadioButton.Checked = false;
-        }
-        private void BI_Check_Light_ActivityLevel_RadioButton()
-        {
-            BI_VeryLight_RadioButton.Checked = false;
-            BI_Light_RadioButton.Checked = true;
-            BI_Moderate_RadioButton.Checked = false;
-            BI_Heavy_RadioButton.Checked = false;
-            BI_VeryHeavy_RadioButton.Checked = false;
-        }
-        private void BI_Check_Moderate_ActivityLevel_RadioButton()
-        {
-            BI_VeryLight_RadioButton.Checked = false;
-            BI_Light_RadioButton.Checked = false;
-            BI_Moderate_RadioButton.Checked = true;
-            BI_Heavy_RadioButton.Checked = false;
-            BI_VeryHeavy_RadioButton.Checked = false;
-        }
-        private void BI_Check_Heavy_ActivityLevel_RadioButton()
-        {
-            BI_VeryLight_RadioButton.Checked = false;
-            BI_Light_RadioButton.Checked = false;
-            BI_Moderate_RadioButton.Checked = false;
-            BI_Heavy_RadioButton.Checked = true;
-            BI_VeryHeavy_RadioButton.Checked = false;
-        }
-        private void BI_Check_VeryHeavy_ActivityLevel_RadioButton()
-        {
-            BI_VeryLight_RadioButton.Checked = false;
-            BI_Light_RadioButton.Checked = false;
-            BI_Moderate_RadioButton.Checked = false;
-            BI_Heavy_RadioButton.Checked = false;
-            BI_VeryHeavy_RadioButton.Checked = true;
-        }
-        private void BI_SetJointMeasurments(double p_wrist, double p_ankle, double p_knee, double p_hips, double p_skull)
-        {
-            BI_Wrist_TextBox.Text = p_wrist.ToString();
-            BI_Ankle_TextBox.Text = p_ankle.ToString();
-            BI_Knee_TextBox.Text = p_knee.ToString();
-            BI_Hips_TextBox.Text = p_hips.ToString();
-            BI_Skull_TextBox.Text = p_skull.ToString();
         }
         private void SR_SetCurrentMeasurements(double p_neck, double p_chest, double p_waist,
                                                double p_upper_arm, double p_thigh, double p_calf)

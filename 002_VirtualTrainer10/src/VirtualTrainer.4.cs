@@ -132,14 +132,6 @@ namespace Virtual_Trainer_1._0 {
         private void testCode() {
             /* Space is available for testing code or taking quick notes. */
         }
-        private void setDefaultTimeWO() {
-            WO_BeginHR_ComboBox.SelectedIndex = 0;
-            WO_BeginMin_ComboBox.SelectedIndex = 0;
-            WO_BeginSec_ComboBox.SelectedIndex = 0;
-            WO_EndHR_ComboBox.SelectedIndex = 0;
-            WO_EndMin_ComboBox.SelectedIndex = 0;
-            WO_EndSec_ComboBox.SelectedIndex = 0;
-        }
         private void WO_BodypartFilter_ComboBox_SetSelectedIndex(int p_index) {
             try { WO_BodypartFilter_ComboBox.SelectedIndex = p_index; }
             catch (ArgumentOutOfRangeException) { }
