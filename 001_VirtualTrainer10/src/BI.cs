@@ -156,13 +156,6 @@ namespace Virtual_Trainer_1._0
 				this.bi_weight_kgs = (float)(d / 2.2);
 			}
 		}
-
-		public void setCustomDietRatio(double d1, double d2, double d3)
-		{
-			this.bi_c_fat = (float)d1;
-			this.bi_c_pro = (float)d2;
-			this.bi_c_carb = (float)d3;
-		}
 		#endregion
 		#region accessors and mutators for body parts
 		public double getWrist()
@@ -355,31 +348,6 @@ namespace Virtual_Trainer_1._0
 		}
 	#endregion
 
-
-		#region body mass index calculation
-
-
-		/// <summary>
-		/// Both branches use the imperial fields and the 704.5 factor, so the result does not
-		/// depend on p_units; for example 180 lb at 70 in gives 25. The result is truncated to a
-		/// byte, and a height of zero returns 0.
-		/// </summary>
-		public byte calcBMI(byte p_units)
-		{
-			byte result = 0;
-			if (p_units == 0)
-			{
-				if (bi_height_inches > 0) result = (byte)(bi_weight_lbs / ((double)bi_height_inches * bi_height_inches) * 704.5);
-			}
-			else
-			{
-				if (bi_height_inches > 0) result = (byte)(bi_weight_lbs / ((double)bi_height_inches * bi_height_inches) * 704.5);
-			}
-
-			return result;
-		}
-		#endregion
-
 		#region total daily caloric expenditure calculation
 		/// <summary>
 		/// Returns nine values: [0] is the estimated daily calories, [1] and [2] are that estimate
@@ -514,55 +482,6 @@ namespace Virtual_Trainer_1._0
 			this.bi_key = i;
 		}
 
-		public void insertRecord()
-		{
-			// Each record is 95 bytes; any trailing partial record is dropped by the integer
-			// division.
-			uint count = (uint)(Global.gv_basic_file.Length / 95);
-			byte[] new_record = new byte[95];
-			// Sized for one extra record; on an overwrite the helpers replace the buffer with the
-			// existing file, which keeps its length.
-			byte[] new_ui_file = new byte[Global.gv_basic_file.Length + 95];
-			byte[] date_bytes = new byte[4];
-			long new_record_ticks = 0, old_record_ticks = 0;
-			bool record_selected = false;
-			biFileCheck();
-			generateRecord(ref new_record);
-
-
-			// Records are stored newest first. The first-record check catches newer or equal
-			// dates, the last-record check catches older or equal dates, and the binary search
-			// handles dates in between.
-			if (count != 0)
-			{
-				//1: check first record
-				record_selected = checkFirstRecord(ref new_record_ticks, ref old_record_ticks, ref date_bytes, ref new_record, ref new_ui_file);
-				if (record_selected == false)
-				{
-					//2: check last record
-					record_selected = checkLastRecord(ref new_record_ticks, ref old_record_ticks, ref count, ref date_bytes, ref new_record, ref new_ui_file);
-				}
-				if (record_selected == false)
-				{
-					//3: binary query
-					record_selected = binaryInsert(ref new_record_ticks, ref old_record_ticks, ref count, ref date_bytes, ref new_record, ref new_ui_file);
-				}
-			}
-			else
-			{
-				new_ui_file = new_record;
-			}
-			Global.gv_basic_file = new_ui_file;
-
-			// The whole buffer is rewritten to disk on every insert; File.Create truncates the
-			// existing file first.
-			System.IO.FileStream fs = System.IO.File.Create(Global.gc_bi_dirname + Global.gc_bi_filename);
-			fs.Write(Global.gv_basic_file, 0, Global.gv_basic_file.Length);
-			fs.Close();
-
-			testLoop();
-		}
-
 		public uint getKey()
 		{
 			return this.bi_key;
@@ -630,52 +549,6 @@ namespace Virtual_Trainer_1._0
 			var_size_sum += Global.byteCopy(ref this.bi_current_thigh, ref p_record, ref index);
 			var_size_sum += Global.byteCopy(ref this.bi_current_calf, ref p_record, ref index);
 			return var_size_sum;
-		}
-
-		/// <summary>
-		/// Makes sure the directory and the file exist; the stream it returns has already been
-		/// closed.
-		/// </summary>
-		public System.IO.FileStream biFileCheck()
-		{
-			System.IO.FileStream file;
-			try
-			{
-				file = new System.IO.FileStream(Global.gc_bi_dirname + Global.gc_bi_filename, System.IO.FileMode.Open);
-				file.Close();
-			}
-			catch (System.IO.DirectoryNotFoundException)
-			{
-				System.IO.Directory.CreateDirectory(Global.gc_bi_dirname);
-				file = System.IO.File.Create(Global.gc_bi_dirname + Global.gc_bi_filename);
-				file.Close();
-			}
-			catch (System.IO.FileNotFoundException)
-			{
-				System.IO.Directory.CreateDirectory(Global.gc_bi_dirname);
-				file = System.IO.File.Create(Global.gc_bi_dirname + Global.gc_bi_filename);
-				file.Close();
-			}
-			return file;
-		}
-		/// <summary>
-		/// Writes the key of every record, one per line, to date_list.txt next to the data file.
-		/// </summary>
-		void testLoop()
-		{
-			byte[] date_bytes = new byte[4];
-			string s = string.Empty;
-			int j = 0;
-			int count = 0;
-			long index = 0;
-			count = Global.gv_basic_file.Length / 95;
-			for (j = 0; j < count; j++)
-			{
-				Array.Copy(Global.gv_basic_file, (j) * 95, date_bytes, 0, date_bytes.Length);
-				index = System.BitConverter.ToUInt32(date_bytes, 0);
-				s = s + index + System.Environment.NewLine;
-			}
-			System.IO.File.WriteAllText(Global.gc_bi_dirname + "date_list.txt", s);
 		}
 		/// <summary>
 		/// On a match, p_index receives the record position, where 0 is the first and newest
@@ -850,84 +723,6 @@ namespace Virtual_Trainer_1._0
 			{
 				record_selected = false;
 			}
-			return record_selected;
-		}
-		/// <summary>
-		/// Searches positions 1 to count-1, since the first and last records were checked earlier;
-		/// for a newer date lower indexes are chosen because the file is sorted newest first.
-		/// </summary>
-		private bool binaryInsert(ref long p_new_ticks, ref long p_old_ticks, ref uint p_old_rec_count, ref byte[] p_date_bytes, ref byte[] p_record, ref byte[] p_new_file)
-		{
-			bool record_selected = false;
-			uint src_copystartindex = 0;
-			uint dst_copystartindex = 0;
-			uint lo_index = 1;
-			uint hi_index = p_old_rec_count - 1;
-			uint mid_index = (uint)(Math.Floor(hi_index / (decimal)2));
-			uint copy_length = 0;
-			uint src_copyendindex = 0;
-			uint dst_copyendindex = 0;
-			uint copy_length2 = 0;
-
-			while (lo_index != hi_index && (hi_index - lo_index) > 1)
-			{
-				Array.Copy(Global.gv_basic_file, mid_index * 95, p_date_bytes, 0, p_date_bytes.Length);
-				p_old_ticks = this.calcMeasureDateTicks(System.BitConverter.ToUInt32(p_date_bytes, 0));
-				if (p_new_ticks > p_old_ticks)
-				{
-					hi_index = mid_index;
-					mid_index = (uint)(mid_index - Math.Floor((hi_index - lo_index) / (decimal)2));
-				}
-				else if (p_new_ticks < p_old_ticks)
-				{
-					lo_index = mid_index;
-					mid_index = (uint)(mid_index + Math.Floor((hi_index - lo_index) / (decimal)2));
-				}
-				else //old_date is equal to new date
-				{
-					lo_index = hi_index = mid_index;
-				}
-			}
-
-
-
-			if (p_new_ticks > p_old_ticks)//copy upto and including mid_index*record length, insert record, then copy the remainder
-			{
-				copy_length = (mid_index) * 95;
-				Array.Copy(Global.gv_basic_file, src_copystartindex, p_new_file, dst_copystartindex, copy_length);
-
-				src_copyendindex = src_copystartindex + copy_length;
-				dst_copyendindex = dst_copystartindex + copy_length;
-				copy_length2 = 95;
-				Array.Copy(p_record, 0, p_new_file, dst_copyendindex, copy_length2);
-
-				dst_copyendindex = dst_copyendindex + copy_length2;
-				copy_length = (uint)Global.gv_basic_file.Length - (src_copyendindex);
-				Array.Copy(Global.gv_basic_file, src_copyendindex, p_new_file, dst_copyendindex, copy_length);
-			}
-			else if (p_new_ticks < p_old_ticks)//copy upto mid_index, insert record at mid_index, then copy the remainder
-			{
-				copy_length = (mid_index + 1) * 95;
-				Array.Copy(Global.gv_basic_file, src_copystartindex, p_new_file, dst_copystartindex, copy_length);
-
-				src_copyendindex = src_copystartindex + copy_length;
-				dst_copyendindex = dst_copystartindex + copy_length;
-				copy_length2 = 95;
-				Array.Copy(p_record, 0, p_new_file, dst_copyendindex, copy_length2);
-
-				dst_copyendindex = dst_copyendindex + copy_length2;
-				copy_length = (uint)Global.gv_basic_file.Length - (src_copyendindex);
-				Array.Copy(Global.gv_basic_file, src_copyendindex, p_new_file, dst_copyendindex, copy_length);
-			}
-			else //insert record at mid_index 
-			{
-				copy_length2 = 95;
-				dst_copyendindex = mid_index * 95;
-				Array.Copy(p_record, 0, Global.gv_basic_file, dst_copyendindex, copy_length2);
-
-				p_new_file = Global.gv_basic_file;
-			}
-			// Always returns false, even after the record has been written into a buffer.
 			return record_selected;
 		}
 		private bool binaryQuery(ref long p_new_ticks, ref long p_old_ticks, ref uint p_old_rec_count, ref byte[] p_date_bytes, ref byte[] p_record, ref uint p_index)

@@ -40,34 +40,6 @@ namespace Virtual_Trainer_1._0
 			return bi_gender;
 		}
 
-		public void setGender(byte b)
-		{
-			this.bi_gender = b;
-		}
-		#endregion
-
-		#region method to calculate age based off of gathered info
-
-		/// <summary>
-		/// Age is the number of whole days divided by 365.25 and truncated. A record date before
-		/// the birth date gives a negative value that is cast to byte without checking.
-		/// </summary>
-		public byte calcAge(DateTime p_record_date)
-		{
-			DateTime d1 = new DateTime(bi_birthdate_year, bi_birthdate_month, bi_birthdate_day);
-			byte result = 0;
-			try
-			{
-				result = (byte)(int)((p_record_date.Subtract(d1).Days) / 365.25);
-			}
-			catch (ArgumentOutOfRangeException)
-			{
-				result = 0;
-			}
-			return result;
-		}
-	#endregion
-
 		#region method to generate config file from object
 		/// <summary>
 		/// Method to generate a bi_config file based off of info provided by the bio info dialog

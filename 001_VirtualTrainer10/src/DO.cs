@@ -27,30 +27,6 @@ namespace Virtual_Trainer_1._0
 		{
 			return do_servings;
 		}
-		#region dietFile manipulation
-		public System.IO.FileStream doFileCheck()
-		{
-			System.IO.FileStream file;
-			try
-			{
-				file = new System.IO.FileStream(Global.gc_do_dirname + Global.gc_do_filename, System.IO.FileMode.Open);
-				file.Close();
-			}
-			catch (System.IO.DirectoryNotFoundException)
-			{
-				System.IO.Directory.CreateDirectory(Global.gc_do_dirname);
-				file = System.IO.File.Create(Global.gc_do_dirname + Global.gc_do_filename);
-				file.Close();
-			}
-			catch (System.IO.FileNotFoundException)
-			{
-				System.IO.Directory.CreateDirectory(Global.gc_do_dirname);
-				file = System.IO.File.Create(Global.gc_do_dirname + Global.gc_do_filename);
-				file.Close();
-			}
-			return file;
-		}
-		#endregion
 
 		#region methods
 		/// <summary>

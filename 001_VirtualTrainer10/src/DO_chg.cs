@@ -19,48 +19,12 @@ namespace Virtual_Trainer_1._0
 		private byte do_meal_min;
 		private byte do_meal_sec;
 
-		public DO_chg()
-		{
-			do_chg_key = 0;
-
-			do_entry_date = System.DateTime.Now;
-			do_lc_date = System.DateTime.Now;
-
-			do_meal_hr = 0;
-			do_meal_min = 0;
-			do_meal_sec = 0;
-
-		}
 		#region functions
 
 		public uint getKey()
 		{
 			return do_chg_key;
 		}
-		#region dietFile manipulation
-		public System.IO.FileStream doChgFileCheck()
-		{
-			System.IO.FileStream file;
-			try
-			{
-				file = new System.IO.FileStream(Global.gc_do_dirname + Global.gc_do_chg_filename, System.IO.FileMode.Open);
-				file.Close();
-			}
-			catch (System.IO.DirectoryNotFoundException)
-			{
-				System.IO.Directory.CreateDirectory(Global.gc_do_dirname);
-				file = System.IO.File.Create(Global.gc_do_dirname + Global.gc_do_chg_filename);
-				file.Close();
-			}
-			catch (System.IO.FileNotFoundException)
-			{
-				System.IO.Directory.CreateDirectory(Global.gc_do_dirname);
-				file = System.IO.File.Create(Global.gc_do_dirname + Global.gc_do_chg_filename);
-				file.Close();
-			}
-			return file;
-		}
-		#endregion
 
 		#region methods that are run time dependent, directly linked with the diet change file
 		public bool indexQuery(ref uint p_index)

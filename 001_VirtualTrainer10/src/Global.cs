@@ -205,9 +205,6 @@ namespace Virtual_Trainer_1._0
         //Kilograms in Pound
         public const double gc_kgs_lbs = 2.2;
 
-        //Meters in Inch
-        public const double gc_meters_in_inch = 0.254;
-
         //CALORIC NEEDS CONSTANTS
 
         //General
@@ -289,12 +286,8 @@ namespace Virtual_Trainer_1._0
         //Repetition Offset for more than 2 Reps
         public const double gc_rep_offset = 0.025;
 
-        //Strength Categories
-        public const double gc_maxStr_low = 0.70;
         public const double gc_maxStr_high = 0.85;
-        public const double gc_mass_low = 0.60;
         public const double gc_mass_high = 0.70;
-        public const double gc_musEnd_low = 0.50;
         public const double gc_musEnd_high = 0.60;
 
         //Body-Fat Multipliers
@@ -669,38 +662,6 @@ namespace Virtual_Trainer_1._0
         #region METHODS
 
 
-        //BYTE COPY
-
-        public static byte byteCopy(ref UInt16 p_val, ref byte[] p_record, ref UInt16 p_offset)
-        {
-
-            //Return
-            byte ret = 0;
-
-            // The value's bytes go in at p_offset in the platform's byte order. p_offset then
-            // moves past them, so successive calls fill a record field by field.
-            byte[] val = BitConverter.GetBytes(p_val);
-
-            try
-            {
-
-                //Copy in
-                Buffer.BlockCopy(val, 0, p_record, p_offset, val.Length);
-
-                //increment offset
-                p_offset = (UInt16)(p_offset + val.Length);
-
-            }
-            catch (IndexOutOfRangeException)
-            {
-                //set ret to 1
-                ret = 1;
-            }
-
-            return ret;
-
-        }
-
         //FLOAT
         public static byte byteCopy(ref float p_val, ref byte[] p_record, ref UInt16 p_offset)
         {
@@ -934,66 +895,6 @@ namespace Virtual_Trainer_1._0
         }
 
 
-        //METHOD TO RETRIEVE INDIVIDUAL FOODS LIST
-        public static List<string> getFoodList()
-        {
-
-            char[] display_array = new char[gc_dropdown_len];
-            int offset = fo_food_name_index;
-
-            int row_num = 0;
-            List<string> ret = new List<string>();
-            ret.Capacity = 65535;
-
-
-            // Reloads the food file on every call and replaces gv_food_file. calcFatCarbProCal
-            // reads from this same buffer, so the food list must be loaded before it is called.
-            gv_food_file = File.ReadAllBytes(Global.gc_fo_dirname +
-                Global.gc_fo_filename);
-
-            while (offset < gv_food_file.Length &&
-                row_num < gv_food_file.Length / gc_fo_record_size)
-            {
-
-                // The row index is the food key, as with exercises. The name starts at byte 117 of
-                // each 317-byte record.
-                offset = row_num * Global.gc_fo_record_size + fo_food_name_index;
-
-                // Byte 2 is the deletion flag, fo_del_index. Foods flagged gc_del are left out of
-                // the list.
-                if (gv_food_file[row_num * gc_fo_record_size + 2] != gc_del)
-                {
-
-                    int i = 8;
-                    char val = 'A';
-
-                    Array.Clear(display_array, 0, display_array.Length);
-
-                    while (i < display_array.Length && val != 0)
-                    {
-                        val = display_array[i] = BitConverter.ToChar(gv_food_file, offset);
-
-                        i++;
-                        offset = offset + 2;
-                    }
-
-                    //Add name and prepend key
-                    shortKeyToString((UInt16)(row_num), ref display_array);
-
-                    ret.Add(new string(display_array));
-
-                }
-
-                //Increment row number
-                row_num++;
-
-            }
-
-            return ret;
-
-        }
-
-
         //METHOD TO CALCULATE FATS AND CARBS
         public static void calcFatCarbProCal(ref float p_fats, ref float p_carbs,
             ref float p_pro, ref float p_cal, UInt16 p_food_key, byte p_serv)
@@ -1035,38 +936,6 @@ namespace Virtual_Trainer_1._0
             Array.Copy(gv_food_file, offset, cal_result, 0, gc_ushort_byte_size);
 
             p_cal = BitConverter.ToUInt16(cal_result, 0) * p_serv;
-
-        }
-
-
-        //METHOD TO CALCULATE THEORETICAL MAX FROM REPS AND WEIGHT
-
-        public static double calcTheoreticalMax(int p_reps, double p_weight)
-        {
-
-            double num = 0.0;
-
-            // An int is compared with the double 1.00 here; this is true only for exactly 1 rep.
-            if (p_reps == Global.gc_1_reps)
-            {
-                num = p_weight;
-            }
-            else if (p_reps == 2)
-            {
-                num = p_weight / Global.gc_2_reps;
-            }
-            else
-            {
-
-                //Note: 3 Reps has an offset of 1 * gc_rep_offset (0.025), and
-                //so on (2 * gc_rep_offset for 4 reps, etc.)
-                double res = Global.gc_2_reps - (gc_rep_offset * (p_reps - 2));
-
-                num = p_weight / res;
-
-            }
-
-            return num;
 
         }
 
@@ -1218,24 +1087,6 @@ namespace Virtual_Trainer_1._0
         }
 
 
-        //METHOD TO CALCULATE SHORT KEY
-
-        public static UInt32 calcShortKey(DateTime p_diet_date, byte p_number)
-        {
-            UInt32 ret;
-
-            // Layout is year ×100000 + month ×1000 + day ×10 + number. For 17 May 2020 and number
-            // 3 this gives 202,005,173. The number takes a single digit, so only 0–9 can be read
-            // back unchanged. Year 9999 still fits in a UInt32.
-            ret = (UInt32)(p_diet_date.Year * 100000) +
-                    (UInt32)(p_diet_date.Month * 1000) +
-                    (UInt32)(p_diet_date.Day * 10) + p_number;
-
-            return ret;
-
-        }
-
-
         //METHOD TO REVERSE CALCULATE SHORT KEY
 
         public static byte reverseCalcShortKey(UInt32 p_short_key, ref byte p_num, ref DateTime p_perf_date)
@@ -1278,50 +1129,6 @@ namespace Virtual_Trainer_1._0
 
             // Always returns 0.
             return ret;
-        }
-
-
-        //CALCULATE SHORT KEY INTO CHARACTER ARRAY PREFIX
-        public static void shortKeyToString(UInt16 p_short_key, ref char[] p_char_array)
-        {
-            int num = p_short_key;
-
-            int temp = 0;
-
-
-            // Writes the row key as five decimal digits into chars 0–4. For 42 the prefix becomes
-            // "00042 - ". Chars 5–7 receive the separator from gc_foex_sep, so together they fill
-            // the gc_prefix_len of 8 chars ahead of the name.
-            p_char_array[0] = (num / ((int)(Math.Pow(10, 4)))).ToString().ToCharArray().ElementAt(0);
-
-            Int32.TryParse(p_char_array[0].ToString(), out temp);
-
-            num = num - (int)(temp * (Math.Pow(10, 4)));
-
-            p_char_array[1] = (num / ((int)(Math.Pow(10, 3)))).ToString().ToCharArray().ElementAt(0);
-
-            Int32.TryParse(p_char_array[1].ToString(), out temp);
-
-            num = num - (int)(temp * (Math.Pow(10, 3)));
-
-            p_char_array[2] = (num / ((int)(Math.Pow(10, 2)))).ToString().ToCharArray().ElementAt(0);
-
-            Int32.TryParse(p_char_array[2].ToString(), out temp);
-
-            num = num - (int)(temp * (Math.Pow(10, 2)));
-
-            p_char_array[3] = (num / ((int)(Math.Pow(10, 1)))).ToString().ToCharArray().ElementAt(0);
-
-            Int32.TryParse(p_char_array[0].ToString(), out temp);
-
-            num = num - (int)(temp * (Math.Pow(10, 1)));
-
-            p_char_array[4] = (num % ((int)(Math.Pow(10, 1)))).ToString().ToCharArray().ElementAt(0);
-
-            // Puts the space, hyphen, space separator at positions 5–7. The name must therefore
-            // start at position 8.
-            gc_foex_sep.CopyTo(p_char_array, 5);
-
         }
 
         //Method to Detect and Create File
@@ -1422,59 +1229,6 @@ namespace Virtual_Trainer_1._0
             }
 
             return p_value;
-
-        }
-
-        //SANITIZE NAMES
-        public static string sanitizeNames(string p_value)
-        {
-
-            try
-            {
-                // Keeps letters, parentheses, hyphens and spaces. Digits and all other punctuation
-                // are dropped.
-                p_value = new string(p_value.Where(c => Char.IsLetter(c) || c.Equals('(')
-                                        || c.Equals(')') || c.Equals('-') || c.Equals(' ')).ToArray());
-                        
-            }
-            catch (FormatException)
-            {
-
-                p_value = string.Empty;
-
-            }
-
-
-            return p_value;
-        }
-
-        //Byte Name To String
-        public static string byteNameToString(byte[] p_bytes)
-        {
-
-            string ret = string.Empty;
-            byte idx = 0;
-            byte offset = 0;
-
-            char[] buffer = new char[100];
-
-            // Reads UTF-16 chars 2 bytes at a time. It stops at a zero pair, after 100 chars, or
-            // at the end of the array, and the zero terminator is not included.
-            while (idx < gc_char_name_len && offset < p_bytes.Length &&
-                !(p_bytes[offset] == 0 && 
-                    p_bytes[offset + 1] == 0))
-            {
-
-                buffer[idx] = BitConverter.ToChar(p_bytes, offset);
-                ret = ret + buffer[idx];
-
-                idx++;
-                offset++;
-                offset++;
-
-            }
-
-            return ret;
 
         }
 

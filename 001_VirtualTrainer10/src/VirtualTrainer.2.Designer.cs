@@ -4,8 +4,6 @@ namespace Virtual_Trainer_1._0
 {
     public partial class VirtualTrainer : Form
     {
-        private System.ComponentModel.IContainer components = null;
-
         private TextBox FO_VitC_TextBox;
         private TextBox FO_VitA_TextBox;
         private TextBox FO_Iron_TextBox;

@@ -29,6 +29,8 @@ namespace Virtual_Trainer_1._0
             }
             else
             {
+                // Defaults are set before loading so that fields the file does not cover still
+                // hold their default values.
                 this.FO_SetDefaultValues();
                 this.FO_LoadValues();
             }
@@ -1832,17 +1834,6 @@ namespace Virtual_Trainer_1._0
         private void FO_New_TextBox_TextChanged(object sender, System.EventArgs e)
         {
             this.FO_New_TextBox.Text = Global.sanitizeNames(this.FO_New_TextBox.Text);
-        }
-
-        /// <summary>
-        ///   Method for sanitizing the textbox for Renaming a food. This is the textbox specifically
-        ///   for entering the names to reassign the food name to.
-        /// </summary>
-        /// <param name="sender">Generic object.</param>
-        /// <param name="e">.NET generic EventArgs.</param>
-        private void FO_Rename_TextBox_TextChanged(object sender, System.EventArgs e)
-        {
-            this.FO_Rename_TextBox.Text = Global.sanitizeNames(this.FO_Rename_TextBox.Text);
         }
 
         private void FO_Delete_Button_Click(object sender, System.EventArgs e)

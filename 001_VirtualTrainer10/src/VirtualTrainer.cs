@@ -26,7 +26,7 @@ namespace Virtual_Trainer_1._0
                 {
                     DO_EditRow();
                 }
-                else //This radio_button deletes a row in the grid.
+                else if (DO_Delete_RadioButton.Checked) //This radio_button deletes a row in the grid.
                 {
                     DO_DeleteRow();
                 }
@@ -1090,25 +1090,6 @@ namespace Virtual_Trainer_1._0
             return p_temp_set;
         }//last: #3
 
-        private void getWorkoutSuperSet(ref char p_ss_letter, ref byte p_ss_digit)
-        {
-            p_ss_digit = (byte)this.WO_SuperSet_ComboBox.Text.Length;
-
-            // Text longer than one character, such as "None", means no superset; the letter is set
-            // to '0' and the order to 0.
-            if (p_ss_digit > 1)
-            {
-                p_ss_digit = 0;
-                p_ss_letter = p_ss_digit.ToString().ElementAt(0);
-            }
-            else
-            {
-                p_ss_letter = this.WO_SuperSet_ComboBox.Text.ElementAt(0);
-                // Within a superset, the order must parse as a byte or byte.Parse throws.
-                p_ss_digit = byte.Parse(this.WO_SuperSetOrder_ComboBox.Text);
-            }
-        }//#2
-
         private byte getWorkoutRest(ref UInt16 p_rest)
         {
             byte exception = 0;
@@ -1168,21 +1149,6 @@ namespace Virtual_Trainer_1._0
             return exception;
         }//#7
 
-        private void addWorkoutRow(ref UInt16 p_weight, ref UInt16 p_reps, ref UInt16 p_rest, ref byte p_ss_digit, ref char p_ss_letter)
-        {
-            this.WO_DataGridView.Rows.Add(this.WO_DataGridView.RowCount + 1, this.WO_Exercise_ComboBox.Text, p_weight, p_reps, p_rest, p_ss_letter, p_ss_digit);
-        }//#8
-
-        private void updateWorkoutEIDSS_CB()
-        {
-            int p_rows = this.WO_DataGridView.Rows.Count;
-            int p_index = 1;                                //Create variable integer, index, with value of 1
-
-            this.WO_ClearComboBoxes();
-            this.WO_FillComboBoxes(ref p_rows, ref p_index);
-            this.WO_SelectFirstRow();
-        }//#9
-
         private void LoadWorkoutTab(ref int p_wo_count)
         {
             if (p_wo_count == 0)
@@ -1196,29 +1162,6 @@ namespace Virtual_Trainer_1._0
                 this.WO_SetDefaultValues();
                 // A key of 0 loads the first stored workout and shows its number and date.
                 this.WO_LoadValues(0); //load server worksheet
-            }
-        }
-
-        private void WO_ClearComboBoxes()
-        {
-            this.WO_EditSet_ComboBox.Items.Clear();
-            this.WO_InsertSet_ComboBox.Items.Clear();
-            this.WO_DeleteSet_ComboBox.Items.Clear();
-            this.WO_SwapSet1_ComboBox.Items.Clear();
-            this.WO_SwapSet2_ComboBox.Items.Clear();
-        }
-
-        private void WO_FillComboBoxes(ref int p_rows, ref int p_index)
-        {
-            while (!(p_index > p_rows))
-            {
-                this.WO_EditSet_ComboBox.Items.Add(p_index.ToString());						//...appends the current value of num to the combo boxes
-                this.WO_InsertSet_ComboBox.Items.Add(p_index.ToString());
-                this.WO_DeleteSet_ComboBox.Items.Add(p_index.ToString());
-                this.WO_SwapSet1_ComboBox.Items.Add(p_index.ToString());
-                this.WO_SwapSet2_ComboBox.Items.Add(p_index.ToString());
-
-                ++p_index; //increment index
             }
         }
 
@@ -1305,40 +1248,6 @@ namespace Virtual_Trainer_1._0
                                 //    https://stackoverflow.com/questions/17605443/catch-all-exceptions-system-exception
             {
                 MessageBox.Show("Submission failed!  Check inputs!", "Error!");           //informs the user that this event failed to do anthing
-            }
-        }
-
-        private void WO_Add_RadioButton_CheckedChanged(object sender, EventArgs e)
-        {
-            if (this.WO_Add_RadioButton.Checked)
-            {
-                this.WO_AddSets_ComboBox.Enabled = true;
-                this.WO_EditSet_ComboBox.Enabled = false;
-                this.WO_InsertSet_ComboBox.Enabled = false;
-                this.WO_DeleteSet_ComboBox.Enabled = false;
-                this.WO_SwapSet1_ComboBox.Enabled = false;
-                this.WO_SwapSet2_ComboBox.Enabled = false;
-            }
-            else
-            {
-                this.WO_AddSets_ComboBox.Enabled = false;
-            }
-        }
-
-        private void WO_Edit_RadioButton_CheckedChanged(object sender, EventArgs e)
-        {
-            if (this.WO_Edit_RadioButton.Checked)
-            {
-                this.WO_AddSets_ComboBox.Enabled = false;
-                this.WO_EditSet_ComboBox.Enabled = true;
-                this.WO_InsertSet_ComboBox.Enabled = false;
-                this.WO_DeleteSet_ComboBox.Enabled = false;
-                this.WO_SwapSet1_ComboBox.Enabled = false;
-                this.WO_SwapSet2_ComboBox.Enabled = false;
-            }
-            else
-            {
-                this.WO_EditSet_ComboBox.Enabled = false;
             }
         }
         /*********************************End of Workout METHODS*************************************************/

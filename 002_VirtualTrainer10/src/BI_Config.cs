@@ -27,10 +27,6 @@ namespace Virtual_Trainer_1._0
             bi_birthdate_month = (byte)d.Month;
             bi_birthdate_day = (byte)d.Day;
         }
-        public void setUnits(byte b)
-        {
-            bi_units = b;
-        }
         public void setGender(byte b)
         {
             //male (mb) is 0, female (fb) is 1 
@@ -56,44 +52,6 @@ namespace Virtual_Trainer_1._0
             
 
             return tmp_age;
-        }
-        /// <summary>
-        /// FileMode.Create truncates any existing file, so every save rewrites the whole profile.
-        /// </summary>
-        public void generateFile()
-        {
-            int length = 0; ushort c_add = 0;
-            byte[] bytes = new byte[7];
-            FileStream fs;
-            long ticks = 0;
-
-            try
-            {
-                fs = new FileStream(Global.gc_bi_config_dirname + Global.gc_bi_config_filename, FileMode.Create);
-                ticks = new FileInfo(Global.gc_bi_config_dirname + Global.gc_bi_config_filename).Length;
-            }
-            catch (DirectoryNotFoundException)
-            {
-                Directory.CreateDirectory(Global.gc_bi_config_dirname);
-                File.Create(Global.gc_bi_config_dirname + Global.gc_bi_config_filename).Close();
-                fs = new FileStream(Global.gc_bi_config_dirname + Global.gc_bi_config_filename, FileMode.Create);
-            }
-            catch (FileNotFoundException)
-            {
-                Directory.CreateDirectory(Global.gc_bi_config_dirname);
-                File.Create(Global.gc_bi_config_dirname + Global.gc_bi_config_filename).Close();
-                fs = new FileStream(Global.gc_bi_config_dirname + Global.gc_bi_config_filename, FileMode.Create);
-            }
-
-            // A two-byte year and four one-byte fields fill the seven-byte buffer exactly, in this
-            // fixed order.
-            length = Global.byteCopy(ref bi_birthdate_year, ref bytes, ref c_add) +
-                Global.byteCopy(ref bi_birthdate_month, ref bytes, ref c_add) +
-                Global.byteCopy(ref bi_birthdate_day, ref bytes, ref c_add) +
-                Global.byteCopy(ref bi_units, ref bytes, ref c_add) +
-                Global.byteCopy(ref bi_gender, ref bytes, ref c_add);
-            fs.Write(bytes, 0, bytes.Length);
-            fs.Close();
         }
     }
 }

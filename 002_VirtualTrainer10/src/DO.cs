@@ -8,10 +8,6 @@ namespace Virtual_Trainer_1._0
     /// </summary>
     partial class DO
     {
-        public UInt64 getKey()
-        {
-            return do_key;
-        }
         public void setKey(UInt64 u)
         {
             do_key = u;
@@ -114,41 +110,6 @@ namespace Virtual_Trainer_1._0
             return fs;
         }
 
-        /// <summary>
-        /// Layout must match the 9-byte slot read by indexQuery: key first, servings last. The
-        /// return value is the sum of the byteCopy results.
-        /// </summary>
-        public int generateRecord(ref byte[] p_record) //This procedure generates an array of bytes based on current record's variables
-        {
-            UInt16 offset = 0x00;
-            return Global.byteCopy(ref do_key, ref p_record, ref offset) + Global.byteCopy(ref do_servings, ref p_record, ref offset);
-        }
-
-        //Check the first 8 bytes to the p_record's key, if the p_record's key is greater, overwrite the p_new_file
-        //Else return false
-        private bool checkFirstRecord(ref byte[] p_record, ref byte[] p_new_file)
-        {
-            bool f = false;
-            byte[] currentKey = new byte[8];
-            UInt64 firstRecordkey = 0;
-            System.Array.Copy(Global.gv_diet_file, 0, currentKey, 0, currentKey.Length);
-            firstRecordkey = BitConverter.ToUInt64(currentKey, 0);
-            if (do_key > firstRecordkey)
-            {
-                System.Array.Copy(p_record, 0, p_new_file, 0, p_record.Length);
-                System.Array.Copy(Global.gv_diet_file, 0, p_new_file, p_record.Length, Global.gv_diet_file.Length);
-                f = true;
-            }
-            if (do_key == firstRecordkey)
-            {
-                // Same key: the record is overwritten in place in the shared array, and p_new_file
-                // points at that same array.
-                p_new_file = Global.gv_diet_file;
-                System.Array.Copy(p_record, 0, p_new_file, 0, p_record.Length);
-                f = true;
-            }
-            return f;
-        }
         //Last Record is greater than incoming record
         private bool checkLastRecord(ref uint p_old_rec_count, ref byte[] p_record, ref byte[] p_new_file)
         {
@@ -190,6 +151,7 @@ namespace Virtual_Trainer_1._0
             uint probeIndx = tc / 2; //Record to probe
             uint afterInsCpyLen = 0; //After insertion copy length
             uint cpyb = 0; //copy buffer
+            arrayKey = BitConverter.ToUInt64(Global.gv_diet_file, (int)probeIndx * 9);
             //Binary insertion algorithm: Read key at probe index and compare to incoming record's key
             while (terminalFlag != tc && (tc - terminalFlag) > 1)
             {
@@ -262,15 +224,6 @@ namespace Virtual_Trainer_1._0
                 System.Array.Copy(p_record, 0, Global.gv_diet_file, beforeInsNewPos, cpyb);
                 p_new_file = Global.gv_diet_file;
             }
-            return f;
-        }
-        //Warning!!! DO NOT CALL ON A BLANK FILE!!!
-        public bool indexQuery(ref UInt32 p_index)
-        {
-            bool f = false;
-            int rec_count = Global.gv_diet_file.Length / 9;
-            do_key = System.BitConverter.ToUInt64(Global.gv_diet_file, 9 * (int)p_index);
-            do_servings = Global.gv_diet_file[9 * (int)p_index + 8];
             return f;
         }
         /// <summary>
@@ -360,28 +313,6 @@ namespace Virtual_Trainer_1._0
 
 
                 }
-            }
-            return f;
-        }
-
-        /// <summary>
-        /// Inverse of calcMealNumber. Values above 9 give an empty string.
-        /// </summary>
-        public String getMealName(ref byte p_meal_num)
-        {
-            string f = String.Empty;
-            switch (p_meal_num)
-            {
-                case 0x00: f = "Breakfast"; break;
-                case 0x01: f = "Brunch"; break;
-                case 0x02: f = "Lunch"; break;
-                case 0x03: f = "Dinner"; break;
-                case 0x04: f = "Snack #1"; break;
-                case 0x05: f = "Snack #2"; break;
-                case 0x06: f = "Snack #3"; break;
-                case 0x07: f = "Snack #4"; break;
-                case 0x08: f = "Snack #5"; break;
-                case 0x09: f = "Snack #6"; break;
             }
             return f;
         }

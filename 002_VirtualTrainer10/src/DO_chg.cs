@@ -8,9 +8,6 @@ namespace Virtual_Trainer_1._0
     /// </summary>
     partial class DO_chg
     {
-        //Declared Variables
-        private UInt32 do_chg_key; //Primary Key
-
         //Default Constructor
         public DO_chg()
         {
@@ -20,11 +17,6 @@ namespace Virtual_Trainer_1._0
             do_meal_hr = 0;
             do_meal_min = 0;
             do_meal_sec = 0;
-        }
-
-        public UInt32 getKey() 
-        {
-            return do_chg_key;
         }
         public void setKey(UInt32 u)
         {
@@ -194,6 +186,7 @@ namespace Virtual_Trainer_1._0
             uint probeIndx = tc / 2; //Record to probe
             uint afterInsCpyLen = 0; //After insertion copy length
             uint cpyb = 0; //copy buffer
+            arrayKey = BitConverter.ToUInt32(Global.gv_diet_chg_file, (int)probeIndx * 23);
             //Binary insertion algorithm: Read key at probe index and compare to incoming record's key
             while (terminalFlag != tc && (tc - terminalFlag) > 1)
             {

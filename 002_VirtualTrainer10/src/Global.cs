@@ -18,30 +18,11 @@ namespace Virtual_Trainer_1._0
         // FILE EXTENSIONS
         private static string gc_file_ext = ".vtf";
 
-        public static string gc_fo_units_filename = Environment.UserName + "_FO_Units.txt";
-        public static string gc_ex_equip_filename = Environment.UserName + "_EX_Equipment.txt";
-
-
-        public static string gc_ex_export_headings = 
-                "Exercise Key, Deletion Indicator, Target Bodypart, Equipment Used, Exercise Name,,"
-            + " Bodypart Key, Bodypart Value,,Equipment Key, Equipment Value";
-        public static string gc_ex_export_filename = "Exercise_Export.csv";
-
-        public static string gc_fo_export_headings =
-                "Food Key, Deletion Indicator, Food Name, Serving Size, Serving Units Index, "
-            + "Fats, Carbohydrates, Protein, Calories, Saturated Fats, Trans Fat, Polyunsaturated Fats,"
-            + " Monounsaturated Fats, Fiber, Sugar, Cholesterol, Sodium, Potassium, Vitamin A, Vitamin C, "
-            + "Vitamin D, Vitamin E, Vitamin K, Vitamin B1, Vitamin B2, Vitamin B3, Vitamin B5, Vitamin B6, "
-            + "Vitamin B7, Vitamin B9, Vitamin B12, Calcium, Iron, Phosphorus, Iodine, Magnesium, Zinc,"
-            +" Selenium, Copper, Manganese, Chromium, Molybdenum, Chloride, Boron, Nickel, Tin, Silicon, "
-            +"Vanadium, Lutein, Lycopene";
-        public static string gc_fo_export_filename = "Food_Export.csv";
         /// <summary>
         /// Each value is the number of inches divided by 12, rounded to two places. For example 5
         /// inches gives 5/12 = 0.42 foot.
         /// </summary>
         public const double gc_1_inch		= 0.08;
-        public const double gc_6_inch		= 0.5;
 
         // ACTIVITY LEVEL CLASSIFICATION
         public const byte gc_al_vl = 0;     // Very low
@@ -56,7 +37,6 @@ namespace Virtual_Trainer_1._0
 
         // TDCE Arrays and Levels
         public const byte gc_tdce = 24;    // The number of entries in the 2-dimensional arrays
-        public const double gc_fem_tdce_mult = 0.9; // Multiple in formula to find TDEE cals
 
         // Caloric breakdowns provided by
         // https://www.bridgestonetire.com/resources/ebooks/sports-nutrition/importance-of-carbs-proteins-and-fats/
@@ -79,38 +59,18 @@ namespace Virtual_Trainer_1._0
         // https://www.ncfe.net/sites/default/files/resources/fitness_exercises/1.3.pdf
         public const double gc_neck = 0.79;
 
-        public const double gc_fe_neck = 0.79;
         public const double gc_fe_chest = 1.5;
-        public const double gc_fe_arms = 2.52;
-        public const double gc_fe_waist = 0.375;
-        public const double gc_fe_thigh = 1.75;
-        public const double gc_fe_calf = 1.92;
-        public const double gc_fe_weight = 2.95;
 
-
-        // GENERAL STRENGTH TRAINING LEVELS
-        // MAX RESISTANCE FOR 1 REP
-        public const double gc_1_reps = 1.0;
-        // MAX RESISTANCE FOR 2 REPS
-        public const double gc_2_reps = .95;
-        // OFFSET FOR REPS AFTER 2
-        public const double gc_rep_offset = .025;
 
         // USED TO DETERMINE GOAL
         // 70-85% OF 1RM - MAX STRENGTH
         public const double gc_maxStr_low = .7;
-        public const double gc_maxStr_high = .85;
 
         // 60-70% OF 1RM - DEVELOPING MASS
         public const double gc_mass_low = .6;
-        public const double gc_mass_high = .7;
 
         // 50-60% OF 1RM - MUSCULAR ENDURANCE
         public const double gc_musEnd_low = .5;
-        public const double gc_musEnd_high = .6;
-        public const double gc_bf_mult_95 = .95;
-        public const double gc_bf_mult_90 = .9;
-        public const double gc_bf_mult_85 = .85;
         /// <summary>
         /// This value is the centimetres-per-inch figure divided by 10. It is not the reciprocal of
         /// gc_inches_in_meter, which would be about 0.0254.
@@ -129,10 +89,6 @@ namespace Virtual_Trainer_1._0
         /// eighteen 4-byte floats starting at index 23, with the last one ending at 95.
         /// </summary>
         public const byte gc_bi_record_size = 95;
-        /// <summary>
-        /// 317 = 117 bytes of fixed fields followed by a 100-char UTF-16 name at 2 bytes per char.
-        /// </summary>
-        public const ushort gc_fo_record_size = 317;
         /// <summary>
         /// 0xFFFF equals ushort.MaxValue, the largest value a ushort key can hold.
         /// </summary>
@@ -163,43 +119,6 @@ namespace Virtual_Trainer_1._0
                                         (p_diet_date.Month * Math.Pow(10, gc_short_key_month_multiplier)) +
                                         (p_diet_date.Day * Math.Pow(10, gc_short_key_day_multiplier)) +
                                         p_number);
-            return result;
-        }
-        /// <summary>
-        /// Reverses calcShortKey by peeling fields off from the largest power of ten down: year,
-        /// then month, then day, then the one-digit number. It always returns 0.
-        /// </summary>
-        public static byte reverseCalcShortKey(uint p_short_key, ref byte p_num, ref DateTime p_perf_date)
-        {
-            byte result = 0;
-
-            byte month = 0;
-            byte day = 0;
-            ushort year = 0;
-            uint tmp_key = p_short_key;
-
-            year = Convert.ToUInt16(Math.Floor(tmp_key / Math.Pow(10,gc_short_key_year_multiplier)));
-            tmp_key = (uint)(tmp_key - (year * Math.Pow(10, gc_short_key_year_multiplier)));
-
-            month = Convert.ToByte(Math.Floor(tmp_key / Math.Pow(10, gc_short_key_month_multiplier)));
-            tmp_key = (uint)(tmp_key - (month * Math.Pow(10, gc_short_key_month_multiplier)));
-
-            day = Convert.ToByte(Math.Floor(tmp_key / Math.Pow(10, gc_short_key_day_multiplier)));
-            tmp_key = (uint)(tmp_key - (day * Math.Pow(10, gc_short_key_day_multiplier)));
-
-            // IN CASE THE BASIC INFORMATION RECORD HAS NO VALUE FOR DATE
-            try
-            {
-                p_perf_date = new DateTime(year, month, day);
-            }
-            catch (ArgumentOutOfRangeException)
-            {
-                p_perf_date = DateTime.Today;
-            }
-
-            p_num = Convert.ToByte(Math.Floor(tmp_key / Math.Pow(10, 0)));
-            tmp_key = (uint)(tmp_key - (p_num * Math.Pow(10, 0)));
-
             return result;
         }
 
@@ -243,102 +162,6 @@ namespace Virtual_Trainer_1._0
                 Buffer.BlockCopy(conversion, 0, p_record, (int)p_offset, conversion.Length);
 
                 p_offset += (ushort)conversion.Length;               
-
-            }
-            catch (IndexOutOfRangeException)
-            {
-                result = 1;
-            }
-
-            return result;
-        }
-        public static byte byteCopy(ref float p_val, ref byte[] p_record, ref ushort p_offset)
-        {
-            byte result = 0;
-            byte[] conversion = BitConverter.GetBytes(p_val);
-
-            try
-            {
-                Buffer.BlockCopy(conversion, 0, p_record, (int)p_offset, conversion.Length);
-
-                p_offset += (ushort)conversion.Length;
-
-            }
-            catch (IndexOutOfRangeException)
-            {
-                result = 1;
-            }
-
-            return result;
-        }
-        public static byte byteCopy(ref DateTime p_val, ref byte[] p_record, ref ushort p_offset)
-        {
-            byte result = 0;
-            // Stores the date as its 8-byte tick count. The DateTime Kind is not kept.
-            byte[] conversion = BitConverter.GetBytes(p_val.Ticks);
-
-            try
-            {
-                Buffer.BlockCopy(conversion, 0, p_record, (int)p_offset, conversion.Length);
-
-                p_offset += (ushort)conversion.Length;
-
-            }
-            catch (IndexOutOfRangeException)
-            {
-                result = 1;
-            }
-
-            return result;
-        }
-        public static byte byteCopy(ref uint p_val, ref byte[] p_record, ref ushort p_offset)
-        {
-            byte result = 0;
-            byte[] conversion = BitConverter.GetBytes(p_val);
-
-            try
-            {
-                Buffer.BlockCopy(conversion, 0, p_record, (int)p_offset, conversion.Length);
-
-                p_offset += (ushort)conversion.Length;
-
-            }
-            catch (IndexOutOfRangeException)
-            {
-                result = 1;
-            }
-
-            return result;
-        }
-        public static byte byteCopy(ref char p_val, ref byte[] p_record, ref ushort p_offset)
-        {
-            byte result = 0;
-            // Writes a char as 2 UTF-16 bytes, which matches gc_char_byte_size.
-            byte[] conversion = BitConverter.GetBytes(p_val);
-
-            try
-            {
-                Buffer.BlockCopy(conversion, 0, p_record, (int)p_offset, conversion.Length);
-
-                p_offset += (ushort)(conversion.Length);
-
-            }
-            catch (IndexOutOfRangeException)
-            {
-                result = 1;
-            }
-
-            return result;
-        }
-        public static byte byteCopy(ref byte p_val, ref byte[] p_record, ref ushort p_offset)
-        {
-            byte result = 0;
-
-            try
-            {
-                p_record[p_offset] = p_val;
-
-                ++p_offset;
 
             }
             catch (IndexOutOfRangeException)
@@ -446,179 +269,6 @@ namespace Virtual_Trainer_1._0
             return foodList;
         }
 
-        // LONG KEY/REVERSE METHODS
-        public static ulong calcLongKey(ushort p_key, byte p_order, byte p_num, DateTime p_perf_date)
-        {
-            // Packs the fields as decimal digits: year*10^15, month*10^13, day*10^11, num*10^10,
-            // order*10^7 and key*10^2. So num holds one digit, order three digits and key five
-            // digits, with the last two digits left at zero. The year term for a 4-digit year is
-            // about 2*10^18, which is still under ulong.MaxValue. Each term goes through double,
-            // which holds integers exactly only up to 2^53.
-            ulong result = (ulong)(p_key * Math.Pow(10,gc_long_key_foex_multiplier)) +
-                (ulong)(p_order * Math.Pow(10,gc_long_key_order_multiplier)) +
-                (ulong)(p_num * Math.Pow(10,gc_long_key_num_multiplier)) +
-                (ulong)(p_perf_date.Day * Math.Pow(10,gc_long_key_day_multiplier)) +
-                (ulong)(p_perf_date.Month * Math.Pow(10,gc_long_key_month_multiplier)) +
-                (ulong)(p_perf_date.Year * Math.Pow(10, gc_long_key_year_multiplier));
-
-            return result;
-        }
-        /// <summary>
-        /// Undoes calcLongKey by stripping the fields from the year downward. Unlike
-        /// reverseCalcShortKey, the DateTime constructor here is not guarded, so a key that decodes
-        /// to an invalid date throws ArgumentOutOfRangeException.
-        /// </summary>
-        public static byte reverseCalcLongKey(ulong p_long_key, ref ushort p_key, ref byte p_order, ref byte p_num, ref DateTime p_perf_date)
-        {
-            byte result = 0;
-
-            byte month = 0;
-            byte day = 0;
-            ushort year = 0;
-            ulong tmp_long_key = p_long_key;
-            ulong toSubtract = 0;
-
-            year = (ushort)Math.Floor(tmp_long_key / Math.Pow(10,gc_long_key_year_multiplier));
-            toSubtract = (ulong)(year * Math.Pow(10, gc_long_key_year_multiplier));
-            tmp_long_key = tmp_long_key - toSubtract;
-
-            month = (byte)Math.Floor(tmp_long_key / Math.Pow(10,gc_long_key_month_multiplier));
-            toSubtract = (ulong)(month * Math.Pow(10, gc_long_key_month_multiplier));
-            tmp_long_key = tmp_long_key - toSubtract;
-
-            day = (byte)Math.Floor(tmp_long_key / Math.Pow(10,gc_long_key_day_multiplier));
-            toSubtract = (ulong)(day * Math.Pow(10, gc_long_key_day_multiplier));
-            tmp_long_key = tmp_long_key - toSubtract;
-
-            p_perf_date = new DateTime(year, month, day);
-
-            p_num = (byte)Math.Floor(tmp_long_key / Math.Pow(10,gc_long_key_num_multiplier));
-            toSubtract = (ulong)(p_num * Math.Pow(10, gc_long_key_num_multiplier));
-            tmp_long_key = tmp_long_key - toSubtract;
-
-            p_order = (byte)Math.Floor(tmp_long_key / Math.Pow(10,gc_long_key_order_multiplier));
-            toSubtract = (ulong)(p_order * Math.Pow(10, gc_long_key_order_multiplier));
-            tmp_long_key = tmp_long_key - toSubtract;
-
-            p_key = (ushort)Math.Floor(tmp_long_key / Math.Pow(10, gc_long_key_foex_multiplier));
-            toSubtract = (ulong)(p_key * Math.Pow(10, gc_long_key_foex_multiplier));
-            tmp_long_key = tmp_long_key - toSubtract;
-
-            return result;
-        }
-        public static byte byteCopy(ref long p_val, ref byte[] p_record, ref ushort p_offset)
-        {
-            byte result = 0;
-            byte[] conversion = BitConverter.GetBytes(p_val);
-
-            try
-            {
-                Buffer.BlockCopy(conversion, 0, p_record, (int)p_offset, conversion.Length);
-
-                p_offset += (ushort)conversion.Length;
-
-            }
-            catch (IndexOutOfRangeException)
-            {
-                result = 1;
-            }
-
-            return result;
-        }
-        public static byte byteCopy(ref ulong p_val, ref byte[] p_record, ref ushort p_offset)
-        {
-            byte result = 0;
-            byte[] conversion = BitConverter.GetBytes(p_val);
-
-            try
-            {
-                Buffer.BlockCopy(conversion, 0, p_record, (int)p_offset, conversion.Length);
-
-                p_offset += (ushort)conversion.Length;
-
-            }
-            catch (IndexOutOfRangeException)
-            {
-                result = 1;
-            }
-
-            return result;
-        }
-
-
-        // FILE CHECKER
-        public static int checkFilePath(string p_path, string p_filename)
-        {
-            int result = 0;
-
-            try
-            {
-                // Returns the file's line count, which these byte-record files can also hold. A
-                // missing directory or file is created empty and 0 is returned.
-                result = File.ReadLines(p_path + p_filename).Count();
-            }
-            catch (System.IO.FileNotFoundException)
-            {
-                result = 0;
-
-                // Creates the file
-                File.Create(p_path + p_filename).Close();
-            }
-            catch (System.IO.DirectoryNotFoundException)
-            {
-                result = 0;
-
-                // Creates the directory
-                Directory.CreateDirectory(p_path);
-
-                // Creates the file
-                File.Create(p_path + p_filename).Close();
-            }
-            
-
-            return result;
-        }
-
-        public static string sanitizeNumDec(string p_value)
-        {
-            try
-            {
-                // Keeps only digits and '.', so signs, exponents and thousands separators are
-                // dropped. For example "-1,5e2" becomes "152".
-                p_value = new String(p_value.Where(c => Char.IsDigit(c) || c.Equals('.')).ToArray());
-
-                double tmp = Double.Parse(p_value); // Will throw exception if p_value isn't number
-            }
-            catch (FormatException)
-            {
-                if (p_value.Length != 0)
-                {
-                    p_value = "0";
-                }
-            }
-
-            return p_value;
-        }
-
-        public static string sanitizeNumDec_1(string p_value)
-        {
-            try
-            {
-                p_value = new String(p_value.Where(c => Char.IsDigit(c) || c.Equals('.')).ToArray());
-
-                double tmp = Double.Parse(p_value); // Will throw exception if p_value isn't number
-            }
-            catch (FormatException)
-            {
-                if (p_value.Length != 0)
-                {
-                    p_value = "1";
-                }
-            }
-
-            return p_value;
-        }
-
         public static string sanitizeNames(string p_value)
         {
             try
@@ -665,29 +315,6 @@ namespace Virtual_Trainer_1._0
             return returnVal;
         }
 
-        public static string[] bodyPartExportGenerator()
-        {
-            string[] result = new string[15];
-
-            result[0] = gc_chest_string;
-            result[1] = gc_delts_string;
-            result[2] = gc_traps_string;
-            result[3] = gc_lats_string;
-            result[4] = gc_rhomboids_string;
-            result[5] = gc_lowerback_string;
-            result[6] = gc_biceps_string;
-            result[7] = gc_triceps_string;
-            result[8] = gc_forearms_string;
-            result[9] = gc_abs_string;
-            result[10] = gc_obliques_string;
-            result[11] = gc_quadriceps_string;
-            result[12] = gc_hamstrings_string;
-            result[13] = gc_calves_string;
-            result[14] = gc_whole_string;
-
-            return result;
-        }
-
         /*
          * Mehod: shortKeyToString
          * -----------------------
@@ -724,10 +351,9 @@ namespace Virtual_Trainer_1._0
             int.TryParse(p_char_array[2].ToString(), out tmpInt);
             tmpShort -= (int)(tmpInt * (Math.Pow(10, 2)));
             p_char_array[3] = (tmpShort / ((int)Math.Pow(10, 1))).ToString().ToCharArray().ElementAt(0);
-            // This step parses index 0 and not index 3, so what it subtracts is based on the
-            // ten-thousands digit and not the tens digit. The final % 10 on the next line still
-            // yields the ones digit for any key up to 65535.
-            int.TryParse(p_char_array[0].ToString(), out tmpInt);
+            // This step parses index 3, the tens digit, so what it subtracts leaves only the
+            // ones digit for the final % 10 on the next line, for any key up to 65535.
+            int.TryParse(p_char_array[3].ToString(), out tmpInt);
             tmpShort -= (int)(tmpInt * (Math.Pow(10, 1)));
             p_char_array[4] = (tmpShort % ((int)Math.Pow(10, 1))).ToString().ToCharArray().ElementAt(0);
 
@@ -735,40 +361,6 @@ namespace Virtual_Trainer_1._0
             // slot 8 form a list entry such as "00042 - <name>". The array must hold at least 8
             // chars.
             gc_foex_sep.CopyTo(p_char_array, 5);
-        }
-
-        // FOOD/EXERCISE METHODS
-        public static void calcFatCarbProCal(
-            ref float p_fats, 
-            ref float p_carbs, 
-            ref float p_pro, 
-            ref float p_cal, 
-            ushort p_food_key, 
-            byte p_serv)
-        {
-            byte[] curr_bytes = new byte[gc_float_byte_size];
-            byte[] curr_bytes_cal = new byte[gc_ushort_byte_size];
-            int k = 0;
-
-            // Fats
-            k = ((p_food_key) * 317) + 9;
-            Array.Copy(gv_food_file, k, curr_bytes, 0, gc_float_byte_size);
-            p_fats = BitConverter.ToSingle(curr_bytes, 0) * p_serv;
-
-            // Carbs
-            k = ((p_food_key) * 317) + 13;
-            Array.Copy(gv_food_file, k, curr_bytes, 0, gc_float_byte_size);
-            p_carbs = BitConverter.ToSingle(curr_bytes, 0) * p_serv;
-
-            // Pro
-            k = ((p_food_key) * 317) + 17;
-            Array.Copy(gv_food_file, k, curr_bytes, 0, gc_float_byte_size);
-            p_pro = BitConverter.ToSingle(curr_bytes, 0) * p_serv;
-
-            // Cal
-            k = ((p_food_key) * 317) + 21;
-            Array.Copy(gv_food_file, k, curr_bytes_cal, 0, 2);
-            p_cal = BitConverter.ToUInt16(curr_bytes_cal, 0) * p_serv;
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace Virtual_Trainer_1._0 {
                     records.setKey(BI_MeasureDate_DatePicker.Value);
                     break;
                 case 1:
-                    records.setKey(gv_measure_date);
+                    records.setKey(Global.gv_measure_date);
                     break;
             }
             SR_LastSaveDateText_Label.Text = records.getRecordDate().ToString();
@@ -118,12 +118,12 @@ namespace Virtual_Trainer_1._0 {
             SR_WaistCurrent_Label.Text = records.getCurrentWaist().ToString("F3");
             SR_ThighCurrent_Label.Text = records.getCurrentThigh().ToString("F3");
             SR_NeckCurrent_Label.Text = records.getCurrentNeck().ToString("F3");
-            SR_ArmIdeal_Label.Text = records.calcIdealUpperArm().ToString("F3");
-            SR_ChestIdeal_Label.Text = records.calcIdealChest().ToString("F3");
-            SR_WaistIdeal_Label.Text = records.calcIdealWaist().ToString("F3");
-            SR_ThighIdeal_Label.Text = records.calcIdealThigh().ToString("F3");
-            SR_CalfIdeal_Label.Text = records.calcIdealCalf().ToString("F3");
-            SR_NeckIdeal_Label.Text = records.calcIdealNeck().ToString("F3");
+            SR_ArmIdeal_Label.Text = records.calcIdealUpperArm(config.getGender()).ToString("F3");
+            SR_ChestIdeal_Label.Text = records.calcIdealChest(config.getGender()).ToString("F3");
+            SR_WaistIdeal_Label.Text = records.calcIdealWaist(config.getGender()).ToString("F3");
+            SR_ThighIdeal_Label.Text = records.calcIdealThigh(config.getGender()).ToString("F3");
+            SR_CalfIdeal_Label.Text = records.calcIdealCalf(config.getGender()).ToString("F3");
+            SR_NeckIdeal_Label.Text = records.calcIdealNeck(config.getGender()).ToString("F3");
             // Saving happens last, after every field and label is set, so the stored record
             // matches what is shown.
             records.insertRecord();
@@ -131,10 +131,6 @@ namespace Virtual_Trainer_1._0 {
         }
         private void testCode() {
             /* Space is available for testing code or taking quick notes. */
-        }
-        private void WO_BodypartFilter_ComboBox_SetSelectedIndex(int p_index) {
-            try { WO_BodypartFilter_ComboBox.SelectedIndex = p_index; }
-            catch (ArgumentOutOfRangeException) { }
         }
         /// <summary>
         /// Builds a stamp like 20240305_090705_ for a time of 09:07:05. Each part is zero padded to

@@ -308,6 +308,7 @@ namespace Virtual_Trainer_1._0
 	        // already compared by the callers.
 	        UInt32 start = 1, stop = p_old_rec_count - 1, middle = stop / 2;
 	        UInt32 read_length = 0, offset = 0, write_length = 0, offset_new = 0;
+	        compare_to = BitConverter.ToUInt64(Global.gv_workout_file, (int)(middle * 26));
 
 	        // Binary insert.
 	        while (start != stop && (stop - start) > 1)

@@ -354,6 +354,7 @@ namespace Virtual_Trainer_1._0
 	        // compared.
 	        UInt32 start = 1, stop = p_old_rec_count - 1, middle = stop / 2;
 	        UInt32 read_length = 0, offset = 0, write_length = 0, offset_new = 0;
+	        compare_to = BitConverter.ToUInt32(Global.gv_workout_chg_file, (int)(middle * 26));
 
 	        // Binary insert.
 	        while (start != stop && (stop - start) > 1)
