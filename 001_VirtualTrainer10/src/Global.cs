@@ -158,6 +158,9 @@ namespace Virtual_Trainer_1._0
         //FOOD NAME SEPARATORS
         public static char[] gc_foex_sep = { ' ', '-', ' ' };
 
+        //FIRST ENTRY OF A FILLED LIST
+        public const int gc_FOIRSTINDEX = 0;
+
         //BMI COMPARISONS
         public static double gc_bmi_18_5 = 18.5;
         public static double gc_bmi_25 = 25;

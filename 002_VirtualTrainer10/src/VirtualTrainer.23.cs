@@ -24,10 +24,10 @@ namespace Virtual_Trainer_1._0
       float weight = 0;
 
     //WO_Class to record individual workout items
-      WO workout = new WO();
+      Workout workout = new Workout();
 
     //WO_chg_Class to record event time objects and database last changed date/time
-      WO_chg wo_chgCls = new WO_chg();
+      WorkoutChange wo_chgCls = new WorkoutChange();
 
       // The workout number is parsed without a check, so empty or non-numeric text throws before
       // anything is saved.
