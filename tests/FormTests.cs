@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Virtual_Trainer_1._0;
+using Xunit;
+
+namespace VirtualTrainer.Tests
+{
+    /// <summary>
+    /// Creates the real form, as Main does, over a temporary data folder.
+    /// </summary>
+    public abstract class FormTest : DataFolderTest
+    {
+        protected Virtual_Trainer_1._0.VirtualTrainer Form;
+
+        protected FormTest()
+        {
+            Form = NewForm();
+        }
+
+        protected Virtual_Trainer_1._0.VirtualTrainer NewForm()
+        {
+            Form?.Dispose();
+            Form = new Virtual_Trainer_1._0.VirtualTrainer();
+            return Form;
+        }
+
+        public override void Dispose()
+        {
+            Form.Dispose();
+            base.Dispose();
+        }
+
+        protected T Get<T>(string name) =>
+            (T)typeof(Virtual_Trainer_1._0.VirtualTrainer).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+
+        protected object Call(string name, params object[] args) =>
+            typeof(Virtual_Trainer_1._0.VirtualTrainer).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(Form, args);
+
+        protected void Click(string handler) => Call(handler, this, EventArgs.Empty);
+
+        protected string Text(string control) => Get<Control>(control).Text;
+    }
+
+    public class StartupTests : FormTest
+    {
+        [Fact]
+        public void StartsWithEveryTabAndItsDefaults()
+        {
+            TabControl tabs = Get<TabControl>("VT_TabControl");
+            Assert.Equal(new[] { "BI", "TLC", "STATS", "DIETLOG", "EXERCISELOG", "FOODS", "EXERCISES", "CONFIGURATION" },
+                tabs.TabPages.Cast<TabPage>().Select(p => p.Name));
+            Assert.False(Get<TabPage>("CONFIGURATION").Enabled);
+            Assert.Equal(9, Get<ComboBox>("TLC_Reps_ComboBox").SelectedIndex);
+            Assert.True(Get<RadioButton>("TLC_MaxStrength_RadioButton").Checked);
+            Assert.True(Get<RadioButton>("BI_English_RadioButton").Checked);
+            Assert.False(Get<TextBox>("BI_Meters_TextBox").Enabled);
+            Assert.False(Get<TextBox>("BI_Fat_TextBox").Enabled);
+            Assert.True(Get<RadioButton>("FO_Create_RadioButton").Checked);
+            Assert.Equal(0, Get<ComboBox>("FO_ServingUnits_ComboBox").SelectedIndex);
+            Assert.True(Get<RadioButton>("WO_Add_RadioButton").Checked);
+            Assert.True(System.IO.File.Exists(Folder + Global.gc_bi_config_filename));
+        }
+    }
+}
