@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -42,6 +43,42 @@ namespace VirtualTrainer.Tests
         protected void Click(string handler) => Call(handler, this, EventArgs.Empty);
 
         protected string Text(string control) => Get<Control>(control).Text;
+
+        /// <summary>Captions and texts of the dialogs that the answers below closed.</summary>
+        protected readonly List<string> Dialogs = new List<string>();
+
+        /// <summary>
+        /// Answers the modal dialogs that open from now on, in order: a button's text ("Yes", "No", "OK"),
+        /// or for a file dialog the path of the file to open.
+        /// </summary>
+        protected void Answer(params string[] answers)
+        {
+            Queue<string> queue = new Queue<string>(answers);
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Visible).Take(queue.Count > 0 ? 1 : 0).ToList())
+                {
+                    string answer = queue.Dequeue();
+                    if (queue.Count == 0) timer.Stop();
+                    List<Control> controls = All(dialog).ToList();
+                    FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Dialogs.Add(dialog.Text + ": " + message?.GetValue(dialog));
+                    ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (name != null)
+                    {
+                        name.Text = answer;
+                        answer = "Open";
+                    }
+                    Button button = controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
+                    if (button != null) button.PerformClick(); else dialog.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        static IEnumerable<Control> All(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
     }
 
     public class StartupTests : FormTest
