@@ -1,6 +1,0 @@
-using System;
-#pragma warning disable IDE1006
-namespace Virtual_Trainer_1._0 {
-    public partial class VirtualTrainer {
-    }
-}
