@@ -169,6 +169,10 @@ namespace Virtual_Trainer_1._0
             // containing a comma becomes two columns, and the row fails the count check.
             char[] vl_char_list = { ',' };
 
+            // The column of an exported row that each column read below comes from, in read order.
+            int[] vl_export_order = { 0, 2, 1, 3, 4, 5, 9, 10, 11, 12, 15, 16, 6, 13, 14, 7, 18, 19, 31, 32, 20, 21, 22,
+                33, 34, 35, 36, 17, 37, 38, 39, 40, 41, 42, 23, 24, 25, 26, 27, 28, 29, 30, 43, 44, 45, 46, 47, 48, 49 };
+
             try
             {
                 // The dialog opens in the program's home directory. RestoreDirectory puts the
@@ -197,6 +201,23 @@ namespace Virtual_Trainer_1._0
                         {
                             vl_calories = 0x00;
                             vl_columns = vl_lines[vl_x].Split(vl_char_list);
+                            // A row as Export writes it has 51 columns: key, delete flag, name, serving size,
+                            // units, fat, carbohydrates, protein, calories, the rest, and the empty column after
+                            // the closing comma. It is put into the 49-column order read below; calories are
+                            // left out, as they are worked out again, and the delete flag 255 becomes "X".
+                            if (vl_columns.Length == 51)
+                            {
+                                string[] vl_export_row = vl_columns;
+                                vl_columns = new string[49];
+                                for (int vl_i = 0; vl_i < vl_columns.Length; vl_i++)
+                                {
+                                    vl_columns[vl_i] = vl_export_row[vl_export_order[vl_i]];
+                                }
+                                if (vl_columns[2] == Global.gc_del.ToString())
+                                {
+                                    vl_columns[2] = "X";
+                                }
+                            }
                             // A valid row has 49 columns: an unused first column, then 48 fields.
                             // A trailing comma adds an empty extra column and fails this check.
                             if (vl_columns.Length == 49)
@@ -803,8 +824,8 @@ namespace Virtual_Trainer_1._0
                 vl_food.setFoodLycopene(BitConverter.ToUInt16(Global.gv_food_file, ((vl_x - 1) * 317 + 115)));
                 // Export column order is key, delete flag, name, serving size, units, fat,
                 // carbohydrates, protein, calories, then the rest, and every line ends with a
-                // comma. This is not the 49-column order the import reads, so an exported file has
-                // to be rearranged before it can be imported. Floats use the current culture, so a
+                // comma. The import puts such a row back into the 49-column order it reads. Floats
+                // use the current culture, so a
                 // comma decimal separator adds extra columns.
                 vl_lines[vl_x] = vl_food.getFoodKey().ToString() + "," +
                     vl_food.getFoodDel().ToString() + "," +

@@ -14,6 +14,9 @@ namespace Virtual_Trainer_1._0
         private void FO_LoadValues()
         {
             this.ReloadFoods();
+            /* A food can be edited once there is one in the list; with none left, Create is chosen. */
+            this.FO_Edit_RadioButton.Enabled = this.FO_Edit_ComboBox.Items.Count > 0;
+            this.FO_Create_RadioButton.Checked |= !this.FO_Edit_RadioButton.Enabled;
         }
 
         /// <summary>
@@ -1178,6 +1181,10 @@ namespace Virtual_Trainer_1._0
                 case 1:
                     fo.indexOverwrite();
                     this.FO_LoadValues();
+
+                    /* Keep the edited food selected, so its new name is the one handed on below. */
+                    this.FO_Edit_ComboBox_SetSelectedIndex(
+                        this.FO_Edit_ComboBox.FindString(fo.getFoodKey().ToString("D5")));
 
                     /* Dynamically update the current food name in the Diary Tabs */
                     DO_UpdateFoodName(

@@ -604,7 +604,7 @@ namespace Virtual_Trainer_1._0
             // FileMode.Append opens the file for writing and places the position at the end.
             // checkFile creates the directory and file if they are missing.
             FileStream fs = checkFile(FileMode.Append);
-            fo_food_key = (ushort)(totalBytesWritten / 317);
+            fo_food_key = (ushort)(fs.Length / 317);
 
             newLine_pos = generateRecord(ref array);
             fs.Write(array, 0, array.Length);

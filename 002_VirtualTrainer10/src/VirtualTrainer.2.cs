@@ -352,8 +352,8 @@ namespace Virtual_Trainer_1._0
                 i++;
             }
             // Both lists were just filled from the same source, so they share index positions.
-            FO_Edit_ComboBox.SelectedIndex = Global.gc_FOIRSTINDEX;
-            DO_Food_ComboBox.SelectedIndex = Global.gc_FOIRSTINDEX;
+            FO_Edit_ComboBox_SetSelectedIndex(Global.gc_FOIRSTINDEX);
+            DO_Food_ComboBox_SetSelectedIndex(Global.gc_FOIRSTINDEX);
         }
         private void ReloadExercises()
         {
