@@ -102,6 +102,15 @@ namespace Virtual_Trainer_1._0
             ReloadExercises();
         }
 
+        //The workout tab's body part filter lists only the exercises of the chosen body part. "All"
+        //comes first, so the index less one is the body part code, and "All" gives gc_ex_all (0xFF).
+        private void WO_BodypartFilter_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            WO_Exercise_ComboBox.Items.Clear();
+            WO_Exercise_ComboBox.Items.AddRange(Global.getExerciseList((byte)(WO_BodypartFilter_ComboBox.SelectedIndex - 1)).ToArray());
+            WO_Exercise_ComboBox_SetSelectedIndex(0);
+        }
+
         //The exercise tab starts in add mode, with editing, loading, deleting and renaming off.
         private void EX_SetDefaultValues()
         {

@@ -3216,6 +3216,7 @@ namespace Virtual_Trainer_1._0
             this.WO_BodypartFilter_ComboBox.Name = "WO_BodypartFilter_ComboBox";
             this.WO_BodypartFilter_ComboBox.Size = new System.Drawing.Size(200, 21);
             this.WO_BodypartFilter_ComboBox.TabIndex = 1;
+            this.WO_BodypartFilter_ComboBox.SelectedIndexChanged += new System.EventHandler(this.WO_BodypartFilter_ComboBox_SelectedIndexChanged);
             // 
             // WO_AddExercise_Label
             // 

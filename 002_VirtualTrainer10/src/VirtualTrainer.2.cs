@@ -369,8 +369,8 @@ namespace Virtual_Trainer_1._0
                 i++;
             }
             // Both lists were just filled from the same source, so they share index positions.
-            EX_ExerciseEdit_ComboBox.SelectedIndex = Global.gc_FOIRSTINDEX;
-            WO_Exercise_ComboBox.SelectedIndex = Global.gc_FOIRSTINDEX;
+            EX_ExerciseEdit_ComboBox_SetSelectedIndex(Global.gc_FOIRSTINDEX);
+            WO_Exercise_ComboBox_SetSelectedIndex(Global.gc_FOIRSTINDEX);
         }
         private void WO_ClearComboBoxes()
         {

@@ -40,28 +40,21 @@ namespace Virtual_Trainer_1._0
                         {
                             tokens = lines[l].Split(delimiter);
 
-                            // An exercise row must have exactly 5 fields: key, name, delete mark,
+                            // Fields come in Export's order, the name after the key, delete mark,
                             // body part and equipment.
-                            if (tokens.Length == 5)    // valid import file record test
+                            // Columns past these 5, Export's id lists, are ignored.
+                            if (tokens.Length >= 5)    // valid import file record test
                             {
                                 s = 1;  // start at 1 since 0 is our record key
                                 temp.setExerciseKey((ushort)(l - 1));
 
                                 // start checking tokens and place in the appropriate location
-                                if ((tokens[s].Length > 0) && (tokens[s].Length <= 100))
-                                {
-                                    // fix names
-                                    tokens[s] = Global.sanitizeNames(tokens[s]);
-
-                                    temp.setExerciseName(tokens[s].ToCharArray());
-                                }
-                                // if not 0 < x <= 100 error 2 name cannot be empty
-                                else
-                                {
-                                    error = 2;
-                                }
-                                s++;
                                 if ((tokens[s].Length > 0) && (tokens[s] == "X"))
+                                {
+                                    temp.setExerciseDel((byte)255);
+                                }
+                                // Export writes the flag as a number, 255 for a deleted record.
+                                else if (tokens[s] == "255")
                                 {
                                     temp.setExerciseDel((byte)255);
                                 }
@@ -88,6 +81,19 @@ namespace Virtual_Trainer_1._0
                                 else
                                 {
                                     error = 4;
+                                }
+                                s++;
+                                if ((tokens[s].Length > 0) && (tokens[s].Length <= 100))
+                                {
+                                    // fix names
+                                    tokens[s] = Global.sanitizeNames(tokens[s]);
+
+                                    temp.setExerciseName(tokens[s].ToCharArray());
+                                }
+                                // if not 0 < x <= 100 error 2 name cannot be empty
+                                else
+                                {
+                                    error = 2;
                                 }
                                 s++;
 
@@ -183,7 +189,7 @@ namespace Virtual_Trainer_1._0
                 lines[f] = temp.getExerciseKey().ToString() + ",";
                 lines[f] += temp.getExerciseDel().ToString() + ",";
                 // The export order is key, flag, body part, equipment, name. Import reads the name
-                // at column 1, so the columns do not match for re-import.
+                // at column 4 as well, so the file can be imported again.
                 lines[f] += temp.getExerciseBodyPart().ToString() + ",";
                 lines[f] += temp.getExerciseEquipment().ToString() + ",";
                 lines[f] += name_string + ",";
@@ -195,12 +201,13 @@ namespace Virtual_Trainer_1._0
             body_parts = Global.bodyPartExportGenerator();
 
             // Reference columns are appended to the existing rows starting at row 1. Entry i lands
-            // on row i + 1 with id i. There must be no more body parts than exercise rows, or
+            // on row i + 1 with id i. The loop stops at the last exercise row; past it
             // lines[f] goes out of range.
             f = 1;
             // lets do body parts in all different way
             while (f <= body_parts.Length)
             {
+                if (f >= lines.Length) break;
                 // Because each exercise row ends with a comma, this adds an empty column before
                 // the id and name.
                 lines[f] = lines[f]
@@ -214,10 +221,12 @@ namespace Virtual_Trainer_1._0
             // reset f and fill out the equipment rows
             f = 1;
             // The equipment ids are the positions in the combo box list, so they rely on the list
-            // order matching the stored byte values. This needs at least as many exercise rows as
+            // order matching the stored byte values. They too stop at the last exercise row, which
+            // may leave out some of the list's
             // items.
             foreach (object item in EX_ExerciseEquipment_ComboBox.Items)
             {
+                if (f >= lines.Length) break;
                 // The double comma leaves an empty column where a body part would go, so rows past
                 // the body-part list still line up with the equipment columns.
                 lines[f] = lines[f]
