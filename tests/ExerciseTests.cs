@@ -146,6 +146,17 @@ namespace VirtualTrainer.Tests
         }
 
         [Fact]
+        public void LongNamesAreCutTo100CharsAndStillListed()
+        {
+            Add(new string('a', 120), "EX_Biceps_RadioButton", 3);
+            string listed = "00000 - " + new string('a', 100);
+            Assert.Equal(new string('a', 100), Name(File.ReadAllBytes(ExFile), 0));
+            Assert.Equal(new[] { listed }, List("EX_ExerciseEdit_ComboBox"));
+            Get<ComboBox>("WO_BodypartFilter_ComboBox").SelectedItem = "Biceps";
+            Assert.Equal(new[] { listed }, List("WO_Exercise_ComboBox"));
+        }
+
+        [Fact]
         public void EmptyNamesAreNotSaved()
         {
             Add("", "EX_Chest_RadioButton", 0);

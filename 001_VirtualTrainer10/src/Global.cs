@@ -870,8 +870,10 @@ namespace Virtual_Trainer_1._0
 
                     // Copying stops at the first zero char or when the display array is full. The
                     // zero itself is stored in the array.
+                    // It also stops after the record's 100 name chars, where a full name ends.
                     while (i < display_array.Length && val != 0)
                     {
+                        if (i >= 8 + gc_char_name_len) break;
                         val = display_array[i] = BitConverter.ToChar(gv_exercise_file, offset);
 
                         i++;

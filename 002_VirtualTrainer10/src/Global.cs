@@ -204,7 +204,9 @@ namespace Virtual_Trainer_1._0
                     // Copies UTF-16 name chars into slots 8 and up until a NUL char or the end of
                     // the buffer is reached. At most 102 chars fit, and the terminator is stored
                     // as well.
+                    // Only the record's 100 name chars are read, so a full name has no terminator.
                     while (offset < bodyPartAndEquipmentType.Length
+                        && offset < gc_prefix_len + gc_char_name_len
                         && nextChar != 0)
                     {
                         nextChar = bodyPartAndEquipmentType[offset] = BitConverter.ToChar(gv_exercise_file, index);
