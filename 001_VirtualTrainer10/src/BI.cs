@@ -728,7 +728,7 @@ namespace Virtual_Trainer_1._0
 		private bool binaryQuery(ref long p_new_ticks, ref long p_old_ticks, ref uint p_old_rec_count, ref byte[] p_date_bytes, ref byte[] p_record, ref uint p_index)
 		{
 			bool record_selected = false;
-			uint lo_index = 1;
+			uint lo_index = 0;
 			// Unlike binaryInsert, the search starts at hi = count and at mid = count/2 + 1.
 			uint hi_index = p_old_rec_count;
 			uint mid_index = (uint)(Math.Floor(hi_index / (decimal)2)) + 1;

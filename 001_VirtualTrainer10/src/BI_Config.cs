@@ -84,6 +84,7 @@ namespace Virtual_Trainer_1._0
 
 			fs.Write(new_file, 0, new_file.Length);
 			fs.Close();
+			Global.gv_bi_config_file = new_file;
 		}
 		#endregion
 	}

@@ -61,8 +61,8 @@ namespace Virtual_Trainer_1._0
             // at 21, diet ratio at 22. Then come 4-byte floats for height 35, weight 39, wrist 51,
             // ankle 55, knee 59, hips 63, skull 67, neck 71, chest 75, upper arm 79, waist 83,
             // thigh 87 and calf 91, the last ending at byte 95.
-            a_bi.setHeight(BitConverter.ToSingle(Global.gv_basic_file, a_offset + 35), a_units);
-            a_bi.setWeight(BitConverter.ToSingle(Global.gv_basic_file, a_offset + 39), a_units);
+            a_bi.setHeight(BitConverter.ToSingle(Global.gv_basic_file, a_offset + (a_units == 0 ? 35 : 43)), a_units);
+            a_bi.setWeight(BitConverter.ToSingle(Global.gv_basic_file, a_offset + (a_units == 0 ? 39 : 47)), a_units);
 
             // Units 0 means inches and pounds; any other value is treated as metric.
             if (a_units == 0)
@@ -97,6 +97,7 @@ namespace Virtual_Trainer_1._0
             }
 
             a_bi.setDietRatio(Global.gv_basic_file[a_offset + 22]);
+            a_bi.setCustomDietRatio(BitConverter.ToSingle(Global.gv_basic_file, a_offset + 23), BitConverter.ToSingle(Global.gv_basic_file, a_offset + 27), BitConverter.ToSingle(Global.gv_basic_file, a_offset + 31));
             // 0 selects the 1-2-3 ratio, 1 the 1-2-4 ratio, and any other value the custom ratio.
             if (a_bi.getDietRatio() == 0)
             {
@@ -111,7 +112,7 @@ namespace Virtual_Trainer_1._0
             else
             {
                 BI_Check_Custom_DietRatio_RadioButton();
-                BI_SetCustomDietRatioTextBoxes();
+                BI_SetCustomDietRatioTextBoxes(a_bi);
             }
 
             a_bi.setBodyfat(Global.gv_basic_file[a_offset + 20]);
@@ -157,6 +158,7 @@ namespace Virtual_Trainer_1._0
             }
 
             //measurement date
+            BI_MeasureDate_DatePicker.ValueChanged -= BI_MeasureDate_DatePicker_SelectedDateChanged;
             try
             {
                 // The ticks come from the key. If they fall outside DateTime's range or the
@@ -167,6 +169,7 @@ namespace Virtual_Trainer_1._0
             {
                 BI_MeasureDate_DatePicker.Value = DateTime.Today;
             }
+            BI_MeasureDate_DatePicker.ValueChanged += BI_MeasureDate_DatePicker_SelectedDateChanged;
             
             BI_Birthdate_DatePicker.Value = a_start_date;
 

@@ -41,6 +41,14 @@ namespace Virtual_Trainer_1._0
             }
         }
 
+        //Shows the custom parts of the record being loaded, as floats, the way BI_Save stored them.
+        private void BI_SetCustomDietRatioTextBoxes(BI p_bi)
+        {
+            BI_Fat_TextBox.Text = p_bi.getCustomFat().ToString();
+            BI_Protein_TextBox.Text = p_bi.getCustomPro().ToString();
+            BI_Carbs_TextBox.Text = p_bi.getCustomCarb().ToString();
+        }
+
         //-----------------------------------------BASIC INFO TEXT BOX READERS----------------------------------------------
         //A box that holds no number reads as 0.
         private double returnTextBoxValue(TextBox p_text_box)

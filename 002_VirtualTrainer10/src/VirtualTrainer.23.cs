@@ -108,6 +108,7 @@ namespace Virtual_Trainer_1._0
 
         private void BI_MeasureDate_DatePicker_SelectedDateChanged(object sender, EventArgs e)
         {
+      if (BI_MeasureDate_DatePicker.Value == Global.gv_measure_date) return;
       //BI_Class to record body info values
       BI biCls = new BI();
 
@@ -123,8 +124,8 @@ namespace Virtual_Trainer_1._0
       //Put up the dialog and store the result of the user's choice in answer.
       answer = MessageBox.Show("Would you like to save your work?", "Save changes?", MessageBoxButtons.YesNoCancel);
       // When the user cancels, the picker is set back to Global.gv_measure_date. Because this
-      // handler runs on date changes, that reset can raise it again with the old date and show the
-      // prompt a second time.
+      // handler runs on date changes, that reset raises it again with the old date, and the first
+      // line returns at once for the date already shown, so the prompt comes once.
       switch (answer)
       {
         case System.Windows.Forms.DialogResult.Yes:
