@@ -823,14 +823,13 @@ namespace Virtual_Trainer_1._0
         /****************************************Workout EVENTS****************************************************/
         private void WO_SetDefaultValues()
         {
-            // Both branches disable the Submit button.
             if (this.WO_Exercise_ComboBox.Items.Count < 1)
             {
                 this.WO_Submit_Button.Enabled = false;
             }
             else
             {
-                this.WO_Submit_Button.Enabled = false;
+                this.WO_Submit_Button.Enabled = true;
             }
 
             //Default values of certain comboboxes and controls.
@@ -983,8 +982,7 @@ namespace Virtual_Trainer_1._0
                     this.WO_DataGridView.Rows.Add(workout_wo_num + 1);
                     workouts_handler = workouts_index = workout_wo_num;
 
-                    // Save is enabled only when more than one row will load.
-                    if (workouts_handler > 0)
+                    if (this.WO_DataGridView.Rows.Count > 1)
                     {
                         this.WO_Save_Button.Enabled = true;
                     }
@@ -1167,7 +1165,7 @@ namespace Virtual_Trainer_1._0
 
         private void WO_SelectFirstRow()
         {
-            if (WO_DataGridView.Rows.Count > 0) //If the number of rows is greater than 0...
+            if (WO_DataGridView.Rows.Count > 1) //If the grid holds a set besides its empty new row...
             {   //The following code segment sets default values into the edit and delete comboboxes.
                 /* From https://stackoverflow.com/questions/21728662/setting-default-combobox-value */
                 this.WO_EditSet_ComboBox.SelectedIndex

@@ -38,6 +38,11 @@ namespace Virtual_Trainer_1._0
       // more than 256 rows, the byte cast wraps the count.
       rowCount = (byte)(WO_DataGridView.Rows.Count);
       rowCount--;
+
+      // The sets saved before under this date and workout number go first, so that sets deleted
+      // or changed in the grid do not stay in the file beside the new ones.
+      byte[] noRows = new byte[0];
+      Global_row.writeRecords(Global.calcShortKey(WO_PerfDate_DTP.Value, woNumber), ref noRows, ref Global.gv_workout_file, 26, 0, Global.gc_wo_dirname, Global.gc_wo_filename, 3);
       while (rowCounter < (rowCount))
       {
         columnCounter = 0;//Initialize column counter for the beginning of each row
