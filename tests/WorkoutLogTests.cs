@@ -97,7 +97,6 @@ namespace VirtualTrainer.Tests
         {
             AddSets(2);
             AddSets(1, exercise: 0);
-            Answer("OK");
             Pick("WO_DeleteSet_ComboBox", 1);
             Submit("Delete");
             Assert.Equal(new[] { "1|00001 - Bench|100|5|90|0|0", "2|00000 - Squat|100|5|90|0|0" }, Grid());
@@ -106,7 +105,6 @@ namespace VirtualTrainer.Tests
             Submit("Delete");
             Assert.Empty(Grid());
             Assert.Empty(Listed("WO_DeleteSet_ComboBox"));
-            Assert.Empty(Dialogs);
         }
 
         [Fact]

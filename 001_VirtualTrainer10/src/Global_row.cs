@@ -193,6 +193,7 @@ namespace Virtual_Trainer_1._0
                 if (p_records == 2)
                 {
                     p_flag = 3;
+                    p_begin = (uint)(records - 1); //flag 3 inserts before the record at this index, not at a byte offset
                 }
                 else
                     p_flag = 255; //p_flag was not initialized...
