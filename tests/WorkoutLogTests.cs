@@ -72,6 +72,19 @@ namespace VirtualTrainer.Tests
         }
 
         [Fact]
+        public void SubmitOpensWhenTheFirstExerciseIsSaved()
+        {
+            Global.gv_exercise_file = new byte[0];
+            File.WriteAllBytes(Folder + Global.gc_ex_filename, Global.gv_exercise_file);
+            NewForm();
+            Assert.False(Get<Button>("WO_Submit_Button").Enabled);
+
+            Get<TextBox>("EX_ExerciseName_TextBox").Text = "Lunge";
+            Click("EX_Save_Button_Click");
+            Assert.True(Get<Button>("WO_Submit_Button").Enabled);
+        }
+
+        [Fact]
         public void EditRewritesTheChosenSet()
         {
             AddSets(3);

@@ -368,6 +368,8 @@ namespace Virtual_Trainer_1._0
                 WO_Exercise_ComboBox.Items.Add(exercise_adr[i]);
                 i++;
             }
+            //The workout tab can submit sets once it lists an exercise, as WO_SetDefaultValues sets at start-up.
+            WO_Submit_Button.Enabled = WO_Exercise_ComboBox.Items.Count > 0;
             // Both lists were just filled from the same source, so they share index positions.
             EX_ExerciseEdit_ComboBox.SelectedIndex = Global.gc_FOIRSTINDEX;
             WO_Exercise_ComboBox.SelectedIndex = Global.gc_FOIRSTINDEX;
