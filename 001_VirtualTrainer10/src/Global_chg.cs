@@ -300,6 +300,7 @@ namespace Virtual_Trainer_1._0
         /// <summary>
         /// p_begin is set to the last record's byte offset, not its index. On an exact match it is
         /// reset to an index, and on a smaller key it becomes the file length.
+        /// For flag 3 it is 0, the record that the new one follows.
         /// </summary>
         private static bool checkLastRecord(uint p_begin_key, ref uint p_begin, ref byte p_flag, uint p_records, ref byte[] p_file, byte p_record_size)
         {
@@ -315,6 +316,7 @@ namespace Virtual_Trainer_1._0
                 if (p_records == 2)
                 {
                     p_flag = 3;
+                    p_begin = 0;
                 }
                 else
                     p_flag = 255;

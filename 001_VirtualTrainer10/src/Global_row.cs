@@ -193,6 +193,7 @@ namespace Virtual_Trainer_1._0
                 if (p_records == 2)
                 {
                     p_flag = 3;
+                    p_begin = 1;
                 }
                 else
                     p_flag = 255; //p_flag was not initialized...

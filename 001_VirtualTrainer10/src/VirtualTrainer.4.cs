@@ -117,13 +117,14 @@ namespace Virtual_Trainer_1._0
             DO_Edit_ComboBox.Enabled = DO_Insert_ComboBox.Enabled = DO_Delete_ComboBox.Enabled = false;
             DO_Swap1_ComboBox.Enabled = DO_Swap2_ComboBox.Enabled = false;
             DO_MealHr_ComboBox.SelectedIndex = DO_MealMin_ComboBox.SelectedIndex = DO_MealSec_ComboBox.SelectedIndex = 0;
+            Global.gv_do_prev_date = DO_ConsumeDate_DTP.Value;
 
             //Load the most recent diet files
             Global.gv_diet_chg_file = File.ReadAllBytes(Global.gc_do_dirname + Global.gc_do_chg_filename);
             Global.gv_diet_file = File.ReadAllBytes(Global.gc_do_dirname + Global.gc_do_filename);
         }
 
-        //Shows the header and the rows saved under one day's key.
+        //Shows the header and the rows saved under one day's key; a key of 0 shows the latest saved day.
         private void DO_LoadValues(UInt32 p_chg_key)
         {
             bool do_chg_success = false;
@@ -136,14 +137,65 @@ namespace Virtual_Trainer_1._0
 
             if (!checkRecords_DO(ref do_chg_success, ref do_success, ref p_chg_key, ref do_chg_index, ref do_index, ref diet))
             {
+                //The date shown by the loader is no change of the user's, so it asks nothing.
+                DO_ConsumeDate_DTP.ValueChanged -= DO_ConsumeDate_DTP_SelectedDateChanged;
                 do_chg_success = DO_LoadHeaderValues(ref diet_chg, ref do_chg_index, ref p_chg_key, ref perf_date);
+                DO_ConsumeDate_DTP.ValueChanged += DO_ConsumeDate_DTP_SelectedDateChanged;
+                Global.gv_do_prev_date = DO_ConsumeDate_DTP.Value;
 
-                if (do_success)
+                //The rows are searched under the header's own key, so only that day's rows load.
+                if (!checkRecords_DO(ref do_chg_success, ref do_success, ref p_chg_key, ref do_chg_index, ref do_index, ref diet) && do_success)
                 {
                     do_success = DO_LoadRowValues(ref diet, ref do_index, ref p_chg_key, ref perf_date);
+                    DO_renumberGrid();
                 }
             }
             updateDietEIDSS_CB();
+        }
+
+        //Puts a row of the meal, food and servings chosen at the row chosen, among the rows of its meal;
+        //servings of 0 add nothing, as in DO_AddRow.
+        private void DO_InsertRow()
+        {
+            int row = int.Parse(DO_Insert_ComboBox.Text) - 1;
+            byte food_servings = DO_getServings();
+            float food_fat = 0, food_carb = 0, food_pro = 0, food_cal = 0;
+
+            if (food_servings > 0)
+            {
+                Global.calcFatCarbProCal(ref food_fat, ref food_carb, ref food_pro, ref food_cal, DO_getFoodKey(), food_servings);
+                DO_DataGridView.Rows.Insert(row, DO_Meal_ComboBox.Text, string.Empty, DO_Food_ComboBox.Text, food_servings, food_fat.ToString(), food_carb.ToString(), food_pro.ToString(), food_cal.ToString(), string.Empty);
+                DO_SortInGridOrder();
+            }
+            else
+            {
+                MessageBox.Show("Submission failed!  Check inputs!", "Error!");
+            }
+        }
+
+        //The two rows trade their food, servings and macros; each place keeps its meal and number.
+        private void DO_SwapRow()
+        {
+            int first = int.Parse(DO_Swap1_ComboBox.Text) - 1;
+            int second = int.Parse(DO_Swap2_ComboBox.Text) - 1;
+
+            for (int column = 2; column < 8; column++)
+            {
+                object value = DO_DataGridView[column, first].Value;
+                DO_DataGridView[column, first].Value = DO_DataGridView[column, second].Value;
+                DO_DataGridView[column, second].Value = value;
+            }
+        }
+
+        //Groups the rows by meal, keeping their order in the grid inside each meal, then renumbers them.
+        private void DO_SortInGridOrder()
+        {
+            for (int row = 0; row < DO_DataGridView.RowCount; row++)
+            {
+                DO_DataGridView[8, row].Value = calcSortString(DO_mealToNumber(DO_DataGridView[0, row].Value.ToString()), (byte)(row + 1));
+            }
+            DO_DataGridView.Sort(Sort, System.ComponentModel.ListSortDirection.Ascending);
+            DO_renumberGrid();
         }
 
         //-----------------------------------------WORKOUT GRID----------------------------------------------

@@ -30,6 +30,14 @@ namespace Virtual_Trainer_1._0
                 {
                     DO_DeleteRow();
                 }
+                else if (DO_Insert_RadioButton.Checked) //This radio_button inserts a row somewhere
+                {
+                    DO_InsertRow();
+                }
+                else if (DO_Swap_RadioButton.Checked) //This radio_button swaps two rows
+                {
+                    DO_SwapRow();
+                }
             }
             catch (Exception ex) //following code for error handling was gathered from
                                 //    https://stackoverflow.com/questions/17605443/catch-all-exceptions-system-exception
@@ -201,7 +209,10 @@ namespace Virtual_Trainer_1._0
         private void DO_ClearComboBoxes()
         {
             DO_Edit_ComboBox.Items.Clear();
+            DO_Insert_ComboBox.Items.Clear();
             DO_Delete_ComboBox.Items.Clear();
+            DO_Swap1_ComboBox.Items.Clear();
+            DO_Swap2_ComboBox.Items.Clear();
         }
 
         private void DO_FillComboBoxes(ref int p_rows, ref int p_index)
@@ -211,7 +222,10 @@ namespace Virtual_Trainer_1._0
             while (!(p_index > p_rows))
             {
                 DO_Edit_ComboBox.Items.Add(p_index.ToString());	  //...appends the current value of num to the combo boxes
+                DO_Insert_ComboBox.Items.Add(p_index.ToString());
                 DO_Delete_ComboBox.Items.Add(p_index.ToString());
+                DO_Swap1_ComboBox.Items.Add(p_index.ToString());
+                DO_Swap2_ComboBox.Items.Add(p_index.ToString());
 
                 ++p_index; //increment index
             }
@@ -225,7 +239,10 @@ namespace Virtual_Trainer_1._0
             {   //The following code segment sets default values into the edit and delete comboboxes.
                 /* From https://stackoverflow.com/questions/21728662/setting-default-combobox-value */
                 DO_Edit_ComboBox.SelectedIndex
+                    = DO_Insert_ComboBox.SelectedIndex
                     = DO_Delete_ComboBox.SelectedIndex
+                    = DO_Swap1_ComboBox.SelectedIndex
+                    = DO_Swap2_ComboBox.SelectedIndex
                     = 0;   //Set an integer variable to value 0, this will be the selected item for each combobox
             }
         }
@@ -249,7 +266,7 @@ namespace Virtual_Trainer_1._0
             food_servings = DO_getServings();           //!no magic numbers
 
 
-            // A servings value of 0 adds nothing and shows no message.
+            // A servings value of 0 adds nothing and shows the error message.
             if (food_servings > 0)
             {
                 food_key = DO_getFoodKey();
@@ -282,6 +299,10 @@ namespace Virtual_Trainer_1._0
                 // meal names in grid order.
                 recalc = DO_renumberGrid();
             }
+            else
+            {
+                MessageBox.Show("Submission failed!  Check inputs!", "Error!");
+            }
         }
 
         private void DO_EditRow()
@@ -301,6 +322,12 @@ namespace Virtual_Trainer_1._0
 
             food_servings = DO_getServings();
             food_key = DO_getFoodKey();
+            // As in DO_AddRow, servings that are no whole number from 1 to 255 change nothing.
+            if (food_servings == 0)
+            {
+                MessageBox.Show("Submission failed!  Check inputs!", "Error!");
+                return;
+            }
 
             Global.calcFatCarbProCal(ref food_cal, ref food_carb, ref food_fat, ref food_pro, food_key, food_servings);
 
@@ -308,7 +335,7 @@ namespace Virtual_Trainer_1._0
             DO_DataGridView[0, TW_Workout_Row_Index].Value = DO_Meal_ComboBox.Text;
             DO_DataGridView[2, TW_Workout_Row_Index].Value = DO_Food_ComboBox.Text;
             // The servings cell keeps the raw text box text, while DO_RowsToBytes later parses it
-            // as a byte, so a value over 255 or with a decimal fails at save time.
+            // as a byte; a value over 255 or with a decimal was refused above.
             DO_DataGridView[3, TW_Workout_Row_Index].Value = DO_Servings_TextBox.Text;
             DO_DataGridView[4, TW_Workout_Row_Index].Value = food_cal.ToString();      //"Update the grid" with food_cal updated value...
             DO_DataGridView[5, TW_Workout_Row_Index].Value = food_carb.ToString();     //... with food_carb updated value...

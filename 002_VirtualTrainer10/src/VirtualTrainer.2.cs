@@ -262,10 +262,9 @@ namespace Virtual_Trainer_1._0
             }
             else
             {
-                // DO_LoadValues also calls DO_SetDefaultValues itself, so defaults are applied
-                // twice on this branch.
+                // Defaults first, then the latest saved day.
                 DO_SetDefaultValues();
-                DO_LoadValues();
+                DO_LoadValues(0);
             }
             // ----------------------------------------------------
 
