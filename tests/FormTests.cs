@@ -15,10 +15,32 @@ namespace VirtualTrainer.Tests
     {
         protected Virtual_Trainer_1._0.VirtualTrainer Form;
 
+        readonly List<Timer> timers = new List<Timer>();
+
         protected FormTest()
         {
+            // A dialog that no answer closes within a few seconds is closed here and fails the test.
+            HashSet<Form> seen = new HashSet<Form>();
+            Every(1500, () =>
+            {
+                foreach (Form dialog in OpenDialogs().ToList())
+                {
+                    if (seen.Add(dialog)) continue;
+                    Close(dialog, "unexpected");
+                }
+            });
             Form = NewForm();
         }
+
+        void Every(int interval, Action tick)
+        {
+            Timer timer = new Timer { Interval = interval };
+            timer.Tick += (s, e) => tick();
+            timers.Add(timer);
+            timer.Start();
+        }
+
+        IEnumerable<Form> OpenDialogs() => Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Visible);
 
         protected Virtual_Trainer_1._0.VirtualTrainer NewForm()
         {
@@ -29,8 +51,10 @@ namespace VirtualTrainer.Tests
 
         public override void Dispose()
         {
+            timers.ForEach(t => t.Stop());
             Form.Dispose();
             base.Dispose();
+            Assert.DoesNotContain(Dialogs, d => d.StartsWith("unexpected"));
         }
 
         protected T Get<T>(string name) =>
@@ -54,27 +78,26 @@ namespace VirtualTrainer.Tests
         protected void Answer(params string[] answers)
         {
             Queue<string> queue = new Queue<string>(answers);
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            Every(50, () =>
             {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Visible).Take(queue.Count > 0 ? 1 : 0).ToList())
-                {
-                    string answer = queue.Dequeue();
-                    if (queue.Count == 0) timer.Stop();
-                    List<Control> controls = All(dialog).ToList();
-                    FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    Dialogs.Add(dialog.Text + ": " + message?.GetValue(dialog));
-                    ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-                    if (name != null)
-                    {
-                        name.Text = answer;
-                        answer = "Open";
-                    }
-                    Button button = controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
-                    if (button != null) button.PerformClick(); else dialog.Close();
-                }
-            };
-            timer.Start();
+                Form dialog = OpenDialogs().FirstOrDefault();
+                if (dialog != null && queue.Count > 0) Close(dialog, queue.Dequeue());
+            });
+        }
+
+        void Close(Form dialog, string answer)
+        {
+            List<Control> controls = All(dialog).ToList();
+            FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            Dialogs.Add((answer == "unexpected" ? "unexpected " : "") + dialog.Text + ": " + message?.GetValue(dialog));
+            ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+            if (name != null && answer != "unexpected")
+            {
+                name.Text = answer;
+                answer = "Open";
+            }
+            Button button = controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
+            if (button != null) button.PerformClick(); else dialog.Close();
         }
 
         static IEnumerable<Control> All(Control parent) =>
