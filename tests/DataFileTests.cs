@@ -113,9 +113,11 @@ namespace VirtualTrainer.Tests
             Assert.Equal(Global.gv_workout_file, File.ReadAllBytes(Folder + Global.gc_wo_filename));
             uint index = 4;
             Workout read = new Workout();
-            read.indexQuery(ref index);
+            Assert.True(read.indexQuery(ref index));
             Assert.Equal(30UL, read.getWorkoutKey());
             Assert.Equal(333f, read.getWorkoutWeight());
+            index = 6;
+            Assert.False(read.indexQuery(ref index));
         }
 
         [Fact]

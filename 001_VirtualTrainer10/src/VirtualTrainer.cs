@@ -918,8 +918,8 @@ namespace Virtual_Trainer_1._0
 
             DateTime perfdate = default(DateTime);      //date of the exercise
 
-            WO workout = new WO();
-            WO_chg workouts_chg = new WO_chg();
+            Workout workout = new Workout();
+            WorkoutChange workouts_chg = new WorkoutChange();
             EX temp_exercise = new EX();
 
             if (p_chg_key != 0)

@@ -457,18 +457,27 @@ namespace Virtual_Trainer_1._0
         public bool indexQuery(ref UInt32 p_index)
         {
             bool return_val = false;
-            // Offsets must mirror generateRecord: key 0, weight 8, reps 12, rest 14, letter 16,
-            // bytes 18 to 21, distance 22.
-            wo_key = BitConverter.ToUInt64(Global.gv_workout_file, 26 * (int) p_index);
-            wo_weight = BitConverter.ToSingle(Global.gv_workout_file, 26 * (int) p_index + 8);
-            wo_reps = BitConverter.ToUInt16(Global.gv_workout_file, 26 * (int) p_index + 12);
-            wo_rest = BitConverter.ToUInt16(Global.gv_workout_file, 26 * (int) p_index + 14);
-            wo_superset_letter = BitConverter.ToChar(Global.gv_workout_file, 16 + 26 * (int) p_index);
-            wo_superset_order = Global.gv_workout_file[18 + 26 * (int) p_index];
-            wo_set_tempo_up = Global.gv_workout_file[19 + 26 * (int) p_index];
-            wo_set_tempo_dwn = Global.gv_workout_file[20 + 26 * (int) p_index];
-            wo_set_tempo_pau = Global.gv_workout_file[21 + 26 * (int) p_index];
-            wo_set_dist = System.BitConverter.ToSingle(Global.gv_workout_file, 26 * (int) p_index + 22);
+            try
+            {
+                // Offsets must mirror generateRecord: key 0, weight 8, reps 12, rest 14, letter 16,
+                // bytes 18 to 21, distance 22.
+                wo_key = BitConverter.ToUInt64(Global.gv_workout_file, 26 * (int) p_index);
+                wo_weight = BitConverter.ToSingle(Global.gv_workout_file, 26 * (int) p_index + 8);
+                wo_reps = BitConverter.ToUInt16(Global.gv_workout_file, 26 * (int) p_index + 12);
+                wo_rest = BitConverter.ToUInt16(Global.gv_workout_file, 26 * (int) p_index + 14);
+                wo_superset_letter = BitConverter.ToChar(Global.gv_workout_file, 16 + 26 * (int) p_index);
+                wo_superset_order = Global.gv_workout_file[18 + 26 * (int) p_index];
+                wo_set_tempo_up = Global.gv_workout_file[19 + 26 * (int) p_index];
+                wo_set_tempo_dwn = Global.gv_workout_file[20 + 26 * (int) p_index];
+                wo_set_tempo_pau = Global.gv_workout_file[21 + 26 * (int) p_index];
+                wo_set_dist = System.BitConverter.ToSingle(Global.gv_workout_file, 26 * (int) p_index + 22);
+                // Reaching here means every field of the record was read; an index past the end
+                // throws and reports false.
+                return_val = true;
+            }
+            catch (Exception)
+            {
+            }
 
             return return_val;
         }

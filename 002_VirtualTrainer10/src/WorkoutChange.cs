@@ -420,6 +420,33 @@ namespace Virtual_Trainer_1._0
 	        return return_val;
         }
 
+        // indexQuery sets record members from the workout change file's record p_index; false for an
+        // empty file or an index past the end.
+        public bool indexQuery(ref UInt32 p_index)
+        {
+            bool return_val = false;
+            try
+            {
+                if (Global.gv_workout_chg_file.Length != 0)
+                {
+                    wo_chg_key = BitConverter.ToUInt32(Global.gv_workout_chg_file, 26 * (int)p_index);
+                    wo_entry_date = new DateTime(BitConverter.ToInt64(Global.gv_workout_chg_file, 4 + 26 * (int)p_index));
+                    wo_lc_date = new DateTime(BitConverter.ToInt64(Global.gv_workout_chg_file, 12 + 26 * (int)p_index));
+                    wo_beg_hr = Global.gv_workout_chg_file[20 + 26 * (int)p_index];
+                    wo_beg_min = Global.gv_workout_chg_file[21 + 26 * (int)p_index];
+                    wo_beg_sec = Global.gv_workout_chg_file[22 + 26 * (int)p_index];
+                    wo_end_hr = Global.gv_workout_chg_file[23 + 26 * (int)p_index];
+                    wo_end_min = Global.gv_workout_chg_file[24 + 26 * (int)p_index];
+                    wo_end_sec = Global.gv_workout_chg_file[25 + 26 * (int)p_index];
+                    return_val = true;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return return_val;
+        }
+
         // binaryQuery function finds record with the right key for display.
         public bool binaryQuery (ref UInt32 p_index)
         {
