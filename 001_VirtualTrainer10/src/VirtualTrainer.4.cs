@@ -193,14 +193,17 @@ namespace Virtual_Trainer_1._0
         //The two rows trade their food, servings and macros; each place keeps its meal and number.
         private void DO_SwapRow()
         {
-            int first = int.Parse(DO_Swap1_ComboBox.Text) - 1;
-            int second = int.Parse(DO_Swap2_ComboBox.Text) - 1;
+            SwapRowCells(DO_DataGridView, int.Parse(DO_Swap1_ComboBox.Text) - 1, int.Parse(DO_Swap2_ComboBox.Text) - 1, 2, 8);
+        }
 
-            for (int column = 2; column < 8; column++)
+        //Trades the cells of columns p_from_column up to, not including, p_to_column between two grid rows.
+        private void SwapRowCells(DataGridView p_grid, int p_first, int p_second, int p_from_column, int p_to_column)
+        {
+            for (int column = p_from_column; column < p_to_column; column++)
             {
-                object value = DO_DataGridView[column, first].Value;
-                DO_DataGridView[column, first].Value = DO_DataGridView[column, second].Value;
-                DO_DataGridView[column, second].Value = value;
+                object value = p_grid[column, p_first].Value;
+                p_grid[column, p_first].Value = p_grid[column, p_second].Value;
+                p_grid[column, p_second].Value = value;
             }
         }
 
@@ -301,15 +304,7 @@ namespace Virtual_Trainer_1._0
 
         private void WO_SwapRow()
         {
-            int first = int.Parse(WO_SwapSet1_ComboBox.Text) - 1;
-            int second = int.Parse(WO_SwapSet2_ComboBox.Text) - 1;
-
-            for (int column = 1; column < WO_DataGridView.ColumnCount; column++)
-            {
-                object value = WO_DataGridView[column, first].Value;
-                WO_DataGridView[column, first].Value = WO_DataGridView[column, second].Value;
-                WO_DataGridView[column, second].Value = value;
-            }
+            SwapRowCells(WO_DataGridView, int.Parse(WO_SwapSet1_ComboBox.Text) - 1, int.Parse(WO_SwapSet2_ComboBox.Text) - 1, 1, WO_DataGridView.ColumnCount);
         }
     }
 }
