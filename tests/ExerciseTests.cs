@@ -53,6 +53,16 @@ namespace VirtualTrainer.Tests
         }
 
         [Fact]
+        public void EquipmentComesFromTheEquipmentFileWhenThereIsOne()
+        {
+            Assert.Equal(11, Get<ComboBox>("EX_ExerciseEquipment_ComboBox").Items.Count);
+            File.WriteAllLines(Folder + Global.gc_ex_equip_filename, new[] { "KB - Kettlebell", "SB - Sandbag" });
+            NewForm();
+            Assert.Equal(new[] { "KB - Kettlebell", "SB - Sandbag" }, List("EX_ExerciseEquipment_ComboBox"));
+            Assert.Equal("KB - Kettlebell", Text("EX_ExerciseEquipment_ComboBox"));
+        }
+
+        [Fact]
         public void EditOverwritesTheRecordKeepingOrRenamingIt()
         {
             Add("Squat", "EX_Quadriceps_RadioButton", 0);

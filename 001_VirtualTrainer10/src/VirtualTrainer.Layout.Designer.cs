@@ -12,6 +12,7 @@ namespace Virtual_Trainer_1._0
             CheckAllFiles(ref bi_count, ref fo_count, ref ex_count, ref wo_count, ref do_count, ref bi_config_count, ref wo_chg_count, ref do_chg_count);
             Read_BI_Config_File();
             LoadFoodUnits();
+            LoadExerciseEquipment();
             InitializeComboBoxes();
             LoadBasicInformationTab(ref bi_count);
             LoadFoodTab(ref fo_count);
