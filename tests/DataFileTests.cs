@@ -36,6 +36,14 @@ namespace VirtualTrainer.Tests
             try { Directory.Delete(Folder, true); } catch (IOException) { }
         }
 
+        /// <summary>Runs a search that could loop or wait on a dialog, and fails the test if it does not end.</summary>
+        protected static T Within<T>(Func<T> run)
+        {
+            System.Threading.Tasks.Task<T> task = System.Threading.Tasks.Task.Run(run);
+            Assert.True(task.Wait(5000), "did not end");
+            return task.Result;
+        }
+
         protected static ulong[] Keys64(byte[] file, int size) =>
             Enumerable.Range(0, file.Length / size).Select(i => BitConverter.ToUInt64(file, i * size)).ToArray();
 
@@ -74,6 +82,7 @@ namespace VirtualTrainer.Tests
             Global.reverseCalcShortKey(shortKey, ref num, ref back);
             Assert.Equal(3, num);
             Assert.Equal(date, back.Date);
+            Assert.Equal(shortKey, new WorkoutChange().calcKey(date, 3));
 
             ulong longKey = Global.calcLongKey(10005, 4, 2, date);
             Assert.Equal((ulong)shortKey - 1, longKey / 10000000000UL);
@@ -118,6 +127,26 @@ namespace VirtualTrainer.Tests
             Assert.Equal(333f, read.getWorkoutWeight());
             index = 6;
             Assert.False(read.indexQuery(ref index));
+        }
+
+        [Fact]
+        public void DayQueriesFindTheMiddleOfThreeRecordsAndEndOnTheTopKeyOfADay()
+        {
+            DateTime d10 = new DateTime(2020, 3, 10), d11 = new DateTime(2020, 3, 11), d12 = new DateTime(2020, 3, 12);
+            uint day11 = Global.calcShortKey(d11, 0);
+            foreach (ulong middle in new[] { Global.calcLongKey(7, 1, 0, d11), day11 * 10000000000UL + 2556553500 })
+            {
+                ulong[] keys = { Global.calcLongKey(7, 1, 0, d12), middle, Global.calcLongKey(7, 1, 0, d10) };
+                Global.gv_workout_file = new byte[3 * 26];
+                Global.gv_diet_file = new byte[3 * 9];
+                for (int i = 0; i < 3; i++)
+                {
+                    BitConverter.GetBytes(keys[i]).CopyTo(Global.gv_workout_file, i * 26);
+                    BitConverter.GetBytes(keys[i]).CopyTo(Global.gv_diet_file, i * 9);
+                }
+                Assert.True(Within(() => new Workout().binaryQuery(ref day11)));
+                Assert.True(Within(() => new DO().binaryQuery(ref day11)));
+            }
         }
 
         [Fact]
@@ -204,6 +233,11 @@ namespace VirtualTrainer.Tests
             Assert.Equal(2, read.getFoodServingUnitsIndex());
             Assert.Equal(0.5f, read.getFoodFats());
             Assert.Equal(12, read.getFoodLycopene());
+
+            // A key past the loaded records fails before the file is opened, so the file keeps them.
+            read.setFoodKey(5);
+            Assert.Throws<IndexOutOfRangeException>(() => read.indexDelete());
+            Assert.Equal(Global.gv_food_file, File.ReadAllBytes(Folder + Global.gc_fo_filename));
         }
 
         [Fact]
@@ -231,6 +265,49 @@ namespace VirtualTrainer.Tests
             back.indexQuery(ref index);
             Assert.Equal(4, back.getExerciseEquipment());
             Assert.Equal(0xFF, back.getExerciseDel());
+
+            // Keys from 320 on lie past 65535 bytes and still reach their own record.
+            Global.gv_exercise_file = new byte[321 * 205];
+            for (int key = 0; key < 321; key++) BitConverter.GetBytes((ushort)key).CopyTo(Global.gv_exercise_file, key * 205);
+            byte[] before = (byte[])Global.gv_exercise_file.Clone();
+            EX last = new EX();
+            last.setExerciseKey(320);
+            last.setExerciseName("Row".ToCharArray());
+            last.setExerciseEquipment(4);
+            last.indexOverwrite();
+            last.indexDelete();
+            byte[] file = File.ReadAllBytes(Folder + Global.gc_ex_filename);
+            Assert.Equal(before.Take(320 * 205), file.Take(320 * 205));
+            Assert.Equal(new byte[] { 64, 1, 0xFF, 0, 4 }, file.Skip(320 * 205).Take(5));
+
+            last.setExerciseKey(321);
+            Assert.Throws<IndexOutOfRangeException>(() => last.indexDelete());
+            Assert.Equal(file, File.ReadAllBytes(Folder + Global.gc_ex_filename));
+        }
+
+        [Fact]
+        public void WorkoutChangeRecordsGoToTheChangeFileAndTheirDatesAreReadBack()
+        {
+            File.WriteAllBytes(Folder + Global.gc_wo_filename, new byte[26]);
+            DateTime entry = new DateTime(2021, 5, 17, 6, 30, 0), changed = new DateTime(2021, 5, 18, 7, 0, 0);
+            for (int i = 0; i < 2; i++)
+            {
+                WorkoutChange chg = new WorkoutChange();
+                chg.setWorkoutEntryDate(entry);
+                chg.setWorkoutLastChangedDate(changed);
+                chg.setBegHr(6);
+                chg.appendRecord();
+            }
+            Assert.Equal(26, File.ReadAllBytes(Folder + Global.gc_wo_filename).Length);
+            Global.gv_workout_chg_file = File.ReadAllBytes(Folder + Global.gc_wo_chg_filename);
+            Assert.Equal(new uint[] { 0, 1 }, Keys32(Global.gv_workout_chg_file, 26));
+
+            uint index = 0;
+            WorkoutChange read = new WorkoutChange();
+            read.binaryQuery(ref index);
+            Assert.Equal(entry, read.getWorkoutEntryDate());
+            Assert.Equal(changed, read.getWorkoutLastChangedDate());
+            Assert.Equal(6, read.getBegHr());
         }
     }
 }
@@ -260,6 +337,20 @@ namespace VirtualTrainer.Tests
         static int[] Days(byte[] file) => Keys64(file, 9).Select(k => (int)(k / 100000000000UL % 100)).ToArray();
 
         [Fact]
+        public void RowSearchEndsOnARowWhoseKeyIsTheTopOfItsRange()
+        {
+            DateTime d11 = new DateTime(2020, 3, 11);
+            byte[] file = new byte[4 * 26];
+            for (int i = 0; i < 4; i++)
+                BitConverter.GetBytes(Global.calcLongKey((ushort)(i == 1 ? 65535 : 1), (byte)(i == 1 ? 255 : 0), 2, d11.AddDays(1 - i))).CopyTo(file, i * 26);
+            uint begin = 9;
+            byte flag = 9;
+            Assert.True(Within(() => Global_row.binaryQuery_row(Global.calcShortKey(d11, 2), ref begin, ref flag, ref file, 26, 3)));
+            Assert.Equal(1u, begin);
+            Assert.Equal(0, flag);
+        }
+
+        [Fact]
         public void DietRowsAreGroupedByDayAndReplacedAsAGroup()
         {
             DateTime d10 = new DateTime(2020, 3, 10), d11 = new DateTime(2020, 3, 11), d12 = new DateTime(2020, 3, 12),
@@ -279,6 +370,33 @@ namespace VirtualTrainer.Tests
                 Global.gc_do_dirname, Global.gc_do_filename, 4));
             Assert.Equal(new[] { 13, 12, 12, 12, 10 }, Days(Global.gv_diet_file));
             Assert.Equal(Global.gv_diet_file, File.ReadAllBytes(Folder + Global.gc_do_filename));
+
+            // A key inside the block of ten of a stored day replaces that day's rows as well.
+            byte[] rows = DietRows(d12, 3);
+            Assert.True(Within(() => Global_row.writeRecords(Global.calcShortKey(d12, 0) + 5, ref rows, ref Global.gv_diet_file, 9, 0,
+                Global.gc_do_dirname, Global.gc_do_filename, 4)));
+            Assert.Equal(new[] { 13, 12, 10 }, Days(Global.gv_diet_file));
+        }
+
+        [Fact]
+        public void ChangeWritersKeepDescendingOrderAndOverwriteAnEqualKey()
+        {
+            foreach (byte size in new byte[] { 23, 26 })
+            {
+                byte[] file = new byte[0];
+                foreach (uint key in new uint[] { 50, 10, 90, 30, 70, 60, 5, 30 })
+                {
+                    byte[] record = new byte[size];
+                    BitConverter.GetBytes(key).CopyTo(record, 0);
+                    record[size - 1] = (byte)(file.Length / size);
+                    Assert.True(size == 23
+                        ? Global_chg.write_DO_chg(key, ref record, ref file, size, 0, Global.gc_do_dirname, Global.gc_do_chg_filename)
+                        : Global_chg.write_WO_chg(key, ref record, ref file, size, 0, Global.gc_wo_dirname, Global.gc_wo_chg_filename));
+                }
+                Assert.Equal(new uint[] { 90, 70, 60, 50, 30, 10, 5 }, Keys32(file, size));
+                Assert.Equal(7, file[5 * size - 1]);
+                Assert.Equal(file, File.ReadAllBytes(Folder + (size == 23 ? Global.gc_do_chg_filename : Global.gc_wo_chg_filename)));
+            }
         }
 
         [Fact]

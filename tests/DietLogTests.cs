@@ -186,6 +186,20 @@ namespace VirtualTrainer.Tests
         }
 
         [Fact]
+        public void CancelingADateChangeStaysOnTheDateAndItsRowsAreSavedUnderIt()
+        {
+            DateTimePicker picker = Get<DateTimePicker>("DO_ConsumeDate_DTP");
+            DateTime shown = picker.Value;
+            Add(0, 0, "1");
+            ChooseDate(D4, "Cancel");
+            Assert.Equal(shown, picker.Value);
+            Assert.Equal(new[] { "Breakfast|1|Oats|1|2|10|3|70" }, Rows());
+            Click("DO_Save_Button_Click");
+            Assert.Equal(new[] { Key(0, 1, 0, shown) }, Keys64(Global.gv_diet_file, 9));
+            Assert.Equal(new[] { "Save changes?: Would you like to save your work?" }, Dialogs);
+        }
+
+        [Fact]
         public void SavingADayWithNoRowsAsksFirstThenDeletesItsRows()
         {
             ChooseDate(D4, "No");

@@ -85,6 +85,13 @@ namespace VirtualTrainer.Tests
             Assert.Equal("Squat", Name(file, 0));
             Assert.Equal(new byte[] { 11, 1 }, new[] { file[208], file[209] });
             Assert.Equal(new[] { "00000 - Squat", "00001 - Walking Lunge" }, List("EX_ExerciseEdit_ComboBox"));
+
+            // With no exercise chosen, Save and Delete change nothing.
+            Get<ComboBox>("EX_ExerciseEdit_ComboBox").Text = "";
+            Click("EX_Save_Button_Click");
+            Answer("Yes");
+            Click("EX_Delete_Button_Click");
+            Assert.Equal(file, File.ReadAllBytes(ExFile));
         }
 
         [Fact]

@@ -44,6 +44,7 @@ namespace VirtualTrainer.Tests
             Get<TextBox>("FO_ServingSize_TextBox").Text = "2.5";
             Get<ComboBox>("FO_ServingUnits_ComboBox").SelectedIndex = 2;
             Get<TextBox>("FO_VitC_TextBox").Text = "60";
+            Get<TextBox>("FO_Cholesterol_TextBox").Text = "12.5";
             Create("Rice");
             Create("Bean", fat: "0.5", carbs: "10", protein: "8");
 
@@ -53,6 +54,7 @@ namespace VirtualTrainer.Tests
             Assert.Equal(2 * Global.gc_fo_record_size, file.Length);
             Assert.Equal(1, BitConverter.ToUInt16(file, Global.gc_fo_record_size));
             Assert.Equal(101, BitConverter.ToUInt16(file, Global.fo_serv_calories_index));
+            Assert.Equal(12, BitConverter.ToUInt16(file, Global.fo_serv_chole_index));
             Assert.Equal(76, BitConverter.ToUInt16(file, Global.gc_fo_record_size + Global.fo_serv_calories_index));
 
             NewForm();
@@ -92,6 +94,14 @@ namespace VirtualTrainer.Tests
             Click("FO_Save_Button_Click");
             Assert.Equal("00001 - Black Bean", Text("FO_Edit_ComboBox").TrimEnd('\0'));
             Assert.Equal(3f, BitConverter.ToSingle(FoodFile, Global.gc_fo_record_size + Global.fo_serv_fats_index));
+
+            // With no food chosen, Save and Delete change nothing.
+            byte[] before = FoodFile;
+            Get<ComboBox>("FO_Edit_ComboBox").Text = "";
+            Click("FO_Save_Button_Click");
+            Answer("Yes");
+            Click("FO_Delete_Button_Click");
+            Assert.Equal(before, FoodFile);
         }
 
         [Fact]

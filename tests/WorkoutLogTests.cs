@@ -154,6 +154,13 @@ namespace VirtualTrainer.Tests
 
             Assert.Equal(new[] { "1|00001 - Bench|100|5|90|0|0" }, Grid());
             Assert.Equal(new[] { "Error!: Submission failed!  Check inputs!", ": Error at column 3 in row 0" }, Dialogs);
+
+            // Save with no workout number chosen gives the same message and writes nothing.
+            Pick("WO_WorkoutNumber_ComboBox", -1);
+            Answer("OK");
+            Click("WO_Save_Button_Click");
+            Assert.Equal("Error!: Submission failed!  Check inputs!", Dialogs.Last());
+            Assert.Empty(File.ReadAllBytes(Folder + Global.gc_wo_filename));
         }
 
         [Fact]

@@ -143,10 +143,11 @@ namespace Virtual_Trainer_1._0
                     // bytes, or the copies below go out of range.
                     tmp_file = new byte[p_file.Length + p_record_size];
                     tmp_key = BitConverter.ToUInt32(p_file, (int)rec_index);
+                    rec_index = beg_index; //the copy lengths below scale the record index
                     if (chg_key < tmp_key) //add prefix
                     {
-                        // rec_index is already a byte offset, so multiplying again scales it
-                        // twice. With rec_index 24 and size 12, this is (24 + 1) * 12 = 300 bytes.
+                        // rec_index is the record index again, so this copies records 0 through
+                        // it. With rec_index 2 and size 12, this is (2 + 1) * 12 = 36 bytes.
                         tmp_index = (rec_index + 1) * p_record_size;
                         Array.Copy(p_file, tmp_orig_beg, tmp_file, tmp_dest_beg, tmp_index);
 
@@ -222,6 +223,7 @@ namespace Virtual_Trainer_1._0
                 {
                     tmp_file = new byte[p_file.Length + p_record_size];
                     tmp_key = BitConverter.ToUInt32(p_file, (int)rec_index);
+                    rec_index = beg_index; //the copy lengths below scale the record index
                     if (chg_key < tmp_key) //add prefix
                     {
                         tmp_index = (rec_index + 1) * p_record_size;
@@ -299,7 +301,7 @@ namespace Virtual_Trainer_1._0
 
         /// <summary>
         /// p_begin is set to the last record's byte offset, not its index. On an exact match it is
-        /// reset to an index, and on a smaller key it becomes the file length.
+        /// reset to an index, and on a smaller key it becomes the last record's index.
         /// For flag 3 it is 0, the record that the new one follows.
         /// </summary>
         private static bool checkLastRecord(uint p_begin_key, ref uint p_begin, ref byte p_flag, uint p_records, ref byte[] p_file, byte p_record_size)
@@ -330,7 +332,7 @@ namespace Virtual_Trainer_1._0
             else
             {
                 p_flag = 2;
-                p_begin = (uint)p_file.Length;
+                p_begin = p_records - 1;
             }
             return found;
         }

@@ -49,6 +49,7 @@ namespace Virtual_Trainer_1._0
                         {
                             found = true;
                             p_flag = 0;
+                            index_lowend = index_highend = index_mid; //ends the search at the row found
                         }
                         else if (long_key_top <= long_key_test && long_key_top >= long_key_bottom)
                         {
@@ -525,6 +526,7 @@ namespace Virtual_Trainer_1._0
         /// Counts rows from p_begin whose ulong key lies in [key * 10000000000, that + type
         /// offset]. It fails if the first row is outside. p_count is added to, not reset, so
         /// callers must pass 0.
+        /// For type 4 the key is first rounded down to its block of ten.
         /// </summary>
         public static bool recordsCount(uint p_begin, ref byte p_count, uint p_chg_key, ref byte[] p_file, byte p_record_size, byte p_key_index, byte p_type_flag)
         {
@@ -541,6 +543,7 @@ namespace Virtual_Trainer_1._0
                     gt_test = index_key_shortened + 2556553500;
                     break;
                 case 4:
+                    index_key_shortened -= (p_chg_key % 10) * 10000000000ul; //the block of ten starts at its rounded key, as in calculateSearchKeys
                     gt_test = index_key_shortened + 92556553500;
                     break;
             }

@@ -252,7 +252,7 @@ namespace Virtual_Trainer_1._0
         {
             try
             {
-                return (ushort)int.Parse(this.FO_Cholesterol_TextBox.Text);
+                return (ushort)double.Parse(this.FO_Cholesterol_TextBox.Text);
             }
             catch (System.FormatException)
             {
@@ -1138,6 +1138,11 @@ namespace Virtual_Trainer_1._0
                     this.FO_New_TextBox.BackColor = Color.Red;
                 }
             }
+            else if (this.FO_Edit_ComboBox.Text.Length < 8)
+            {
+                /* No food is chosen: a listed food starts with its five-digit key and " - ". */
+                saveFlag = 99;
+            }
             else
             {
                 /* FO_Overwrite_RadioButton Set Checked == True */
@@ -1856,6 +1861,7 @@ namespace Virtual_Trainer_1._0
             switch (dr)
             {
                 case DialogResult.Yes:
+                    if (this.FO_Edit_ComboBox.Text.Length < 8) break; /* no food is chosen */
                     fo.setFoodKey((ushort)int.Parse(this.FO_Edit_ComboBox.Text.Substring(0, 5)));
                     fo.indexDelete();
                     this.FO_LoadValues();

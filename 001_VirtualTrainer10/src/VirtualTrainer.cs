@@ -127,9 +127,9 @@ namespace Virtual_Trainer_1._0
         {
             int index = 0;
             int temp_key = -10; //ridiculous value
-            // The last grid row is skipped, which matters when the grid keeps a blank new-row line
+            // Every grid row is visited, since the grid keeps no blank new-row line
             // at the end.
-            while (index < DO_DataGridView.RowCount - 1)
+            while (index < DO_DataGridView.RowCount)
             {
                 string search_temp = DO_DataGridView[2, index].Value.ToString();
                 // The food cell starts with a five-digit key followed by " - " and the name, as
@@ -149,8 +149,8 @@ namespace Virtual_Trainer_1._0
         /* Save current date before continuing, else the data will be lost after any subsequent saving conditions */
         private void DO_ConsumeDate_DTP_SelectedDateChanged(object sender, EventArgs e)
         {
-            // Cancel returns 2, which matches neither case; the grid then keeps the old date's
-            // rows while the previous date is still moved forward below.
+            // Cancel returns 2, which puts the picker back on the previous date, so the grid keeps
+            // the rows of the date it shows.
             byte check_prompt = (byte)MessageBox.Show("Would you like to save your work?", "Save changes?", MessageBoxButtons.YesNoCancel);  //(6 is yes; 7 is no)
 
             UInt32 hash_id = 0;
@@ -181,6 +181,15 @@ namespace Virtual_Trainer_1._0
                         DO_DataGridView.Rows.Clear();
                         hash_id = Global.calcShortKey(DO_ConsumeDate_DTP.Value, data_start);
                         DO_LoadValues(hash_id);
+                        break;
+                }
+
+                case 2:
+                {
+                        // Going back is no change of the user's, so it asks nothing.
+                        DO_ConsumeDate_DTP.ValueChanged -= DO_ConsumeDate_DTP_SelectedDateChanged;
+                        DO_ConsumeDate_DTP.Value = Global.gv_do_prev_date;
+                        DO_ConsumeDate_DTP.ValueChanged += DO_ConsumeDate_DTP_SelectedDateChanged;
                         break;
                 }
             }

@@ -44,6 +44,7 @@ namespace Virtual_Trainer_1._0
             try
             {
                 tmp_age = (byte)(int)(p_record_date.Subtract(bdate).Days / 365.25);
+                if (p_record_date < bdate) tmp_age = 0; //a date before birth has no age, as in the catch
             }
             catch (ArgumentOutOfRangeException)
             {

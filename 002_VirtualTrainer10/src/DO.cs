@@ -240,7 +240,7 @@ namespace Virtual_Trainer_1._0
             UInt64 key_range_min = p_index * (ulong)meal_number_extract;
             UInt64 key_range_max = key_range_min + 2556553500;
             UInt64 keyValue = 0;
-            UInt64 terminalFlag = 1; //Initial terminus
+            UInt64 terminalFlag = 0; //Initial terminus, the first record tested above
             // On an empty file the int value is -1 before the cast, so tc wraps to a huge value.
             // It is only used by the search, which requires at least 27 bytes.
             UInt64 tc = (UInt64)((Global.gv_diet_file.Length / 9) - 1); //Terminal count; 

@@ -166,22 +166,22 @@ namespace Virtual_Trainer_1._0
         }
         /// <summary>
         /// Patches the slot at the current key inside gv_exercise_file and rewrites the whole file.
-        /// The file is opened with Create, which truncates it, before the result code is checked.
+        /// The file is opened with Create, which truncates it, only once the record was generated.
         /// </summary>
         public void indexOverwrite()
         {
             UInt16 i = 0x0000;
-            UInt16 j = 0x0000;
+            int j = 0x0000;
             int k = 0;
             byte[] rec = new byte[205];
             k = generateRecord(ref rec); //Overwrite record
-            System.IO.FileStream fs = checkFile(System.IO.FileMode.Create);
             switch (k)
             {
                 case 0: //Successfully generates a record
                 {
-                    // The UInt16 offset wraps when key*205 exceeds 65535, from key 320 onward.
-                    j = (UInt16)(ex_exercise_key * rec.Length);
+                    System.IO.FileStream fs = checkFile(System.IO.FileMode.Create);
+                    // The offset is an int, so keys from 320 on, past 65535 bytes, reach their own slot.
+                    j = ex_exercise_key * rec.Length;
                     while (j < Global.gv_exercise_file.Length && i < rec.Length)
                     {
                         Global.gv_exercise_file[j] = rec[i];
@@ -205,10 +205,10 @@ namespace Virtual_Trainer_1._0
         /// </summary>
         public void indexDelete()
         {
-            UInt16 i = 0x0000;
-            System.IO.FileStream fs = checkFile(System.IO.FileMode.Create);
-            i = (UInt16)(ex_exercise_key * 205 + 2);
+            int i = 0x0000;
+            i = ex_exercise_key * 205 + 2;
             Global.gv_exercise_file[i] = 0xFF;
+            System.IO.FileStream fs = checkFile(System.IO.FileMode.Create);
             fs.Write(Global.gv_exercise_file, 0, Global.gv_exercise_file.Length);
             fs.Close();
         }

@@ -740,14 +740,14 @@ namespace Virtual_Trainer_1._0
             // The record is built before the file is opened. A non-zero total from generateRecord
             // stops the update before the shared array is touched.
             newLinePos = generateRecord(ref newRecord);
-            // FileMode.Create truncates the existing file, so the full array written below becomes
-            // the new file contents.
-            FileStream fs = checkFile(FileMode.Create);
             if (newLinePos != 0)
             {
                 MessageBox.Show("Failed to modify record!");
                 return;
             }
+            // FileMode.Create truncates the existing file, so the full array written below becomes
+            // the new file contents.
+            FileStream fs = checkFile(FileMode.Create);
             // Overwrite array and file
             // Record key MUST match array 
             j = fo_food_key * 317;
@@ -902,13 +902,13 @@ namespace Virtual_Trainer_1._0
         {
             int i = 0;
 
-            // FileMode.Create truncates the file, so the array must hold every record before it is
-            // written back.
-            FileStream fs = checkFile(FileMode.Create);
             // find index
             i = (fo_food_key * 317) + 2;
             // set del byte
             Global.gv_food_file[i] = 0xFF;
+            // FileMode.Create truncates the file, so the array must hold every record before it is
+            // written back.
+            FileStream fs = checkFile(FileMode.Create);
             // overwrite entire array
             fs.Write(Global.gv_food_file, 0, Global.gv_food_file.Length);
             fs.Close();

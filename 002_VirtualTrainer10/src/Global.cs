@@ -72,10 +72,10 @@ namespace Virtual_Trainer_1._0
         // 50-60% OF 1RM - MUSCULAR ENDURANCE
         public const double gc_musEnd_low = .5;
         /// <summary>
-        /// This value is the centimetres-per-inch figure divided by 10. It is not the reciprocal of
+        /// This value is the centimetres-per-inch figure divided by 100: the reciprocal of
         /// gc_inches_in_meter, which would be about 0.0254.
         /// </summary>
-        public const double gc_meters_in_inch = .254;
+        public const double gc_meters_in_inch = .0254;
         /// <summary>
         /// Name chars start at this slot in pick-list buffers. It is 5 key digits plus the 3-char
         /// separator.
@@ -251,6 +251,7 @@ namespace Virtual_Trainer_1._0
                     Array.Clear(servUnitsAndName, 0, servUnitsAndName.Length);
 
                     while (offset < servUnitsAndName.Length
+                        && offset < gc_prefix_len + gc_char_name_len
                         && nextChar != 0)
                     {
                         nextChar = servUnitsAndName[offset] = BitConverter.ToChar(gv_food_file, index);

@@ -92,6 +92,10 @@ namespace Virtual_Trainer_1._0 {
                     EX_ExerciseName_TextBox.BackColor = Color.Red;
                 }
             }
+            else if (EX_ExerciseEdit_ComboBox.Text.Length < 8) {
+                // No exercise is chosen: a listed exercise starts with its five-digit key and " - ".
+                saveCode = 99;
+            }
             else {
                 saveCode = 1;
                 // The edit list text starts with a five-digit key; other text throws.

@@ -20,9 +20,9 @@ namespace Virtual_Trainer_1._0
         private void DO_LoadValues()
         {
             //* -------------------------------------------
-            byte i;
+            int i;
             int i_length;
-            byte j, k;
+            int j, k;
             char[] c_foodID = { '0', '0', '0', '0', '0', ' ', '-', ' ' };
             DO_chg diet_chg = new DO_chg();
             // The diet change file is read as 23-byte records, so this is the count of whole
@@ -46,8 +46,8 @@ namespace Virtual_Trainer_1._0
             // a 95-byte file still gives 10.
             int i_entrylen = Global.gv_diet_file.Length / 9;
             // Grid rows are filled from the bottom up, so the first entry read lands in the last
-            // row. The byte cast wraps past 255 entries, and with no entries it gives 255.
-            i = (byte)(i_entrylen - 1);
+            // row. With no entries it gives -1.
+            i = i_entrylen - 1;
             k = 0;
             j = i;
 

@@ -29,9 +29,13 @@ namespace Virtual_Trainer_1._0
     //WO_chg_Class to record event time objects and database last changed date/time
       WorkoutChange wo_chgCls = new WorkoutChange();
 
-      // The workout number is parsed without a check, so empty or non-numeric text throws before
+      // An empty or non-numeric workout number shows the error message before
       // anything is saved.
-      woNumber = byte.Parse(WO_WorkoutNumber_ComboBox.Text);
+      if (!byte.TryParse(WO_WorkoutNumber_ComboBox.Text, out woNumber))
+      {
+        MessageBox.Show("Submission failed!  Check inputs!", "Error!");
+        return;
+      }
 
       // The last grid row is left out, because it is the empty new-row placeholder of the
       // DataGridView. With zero or one row, rowCount becomes 0 and the loop does not run. With
@@ -219,9 +223,10 @@ namespace Virtual_Trainer_1._0
       switch (dr)
       {
         case DialogResult.Yes:
-          // The exercise key is the first five characters of the selected text. Fewer than five
-          // characters, or a non-numeric start, throws before the delete. The list is reloaded
+          // The exercise key is the first five characters of the selected text. Text shorter than
+          // a listed exercise deletes nothing; a non-numeric start throws. The list is reloaded
           // right after so the deleted item drops out of it.
+          if (EX_ExerciseEdit_ComboBox.Text.Length < 8) break;
           exCls.setExerciseKey((ushort)(int.Parse(EX_ExerciseEdit_ComboBox.Text.Substring(0, 5))));
           exCls.indexDelete();
           EX_LoadValues();

@@ -386,10 +386,10 @@ namespace Virtual_Trainer_1._0
 	        // Test against first wo record.
 	        UInt64 candidate_end = candidate + 2556553500;
 	        UInt64 compare_to = 0;
-	        // Record count minus one is the last index; searching again starts at 1 since index 0
+	        // Record count minus one is the last index; the search lies between it and index 0, which
 	        // is tested separately.
 	        UInt64 size_in_recs = (UInt64) (Global.gv_workout_file.Length/26 - 1);
-	        UInt64 start = 1, stop = size_in_recs, middle = stop / 2;
+	        UInt64 start = 0, stop = size_in_recs, middle = stop / 2;
 	        if (Global.gv_workout_file.Length != 0)
 	        {
 		        compare_to = BitConverter.ToUInt64(Global.gv_workout_file, 0);
@@ -420,6 +420,7 @@ namespace Virtual_Trainer_1._0
 			        if (compare_to == candidate_end)
 			        {
                         return_val = true;
+                        start = stop = middle;
 			        }
 			        else if (compare_to <= candidate_end && compare_to >= candidate)
 			        {

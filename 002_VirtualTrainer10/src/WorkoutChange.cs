@@ -52,7 +52,7 @@ namespace Virtual_Trainer_1._0
                 (long) (p_wo_date.Month*Math.Pow (10, 3)) +
                 (long) (p_wo_date.Year*Math.Pow (10, 5));
 
-            return this.wo_chg_key;
+            return (UInt32) Key;
         }
 
         public DateTime getWorkoutEntryDate()
@@ -135,7 +135,7 @@ namespace Virtual_Trainer_1._0
         }
         public void appendRecord()
         {
-	        UInt16 append_pos = 0;
+	        UInt32 append_pos = 0;
             UInt16 offset = 0;
 	        Byte[] record = new Byte[26];
 	        FileStream file;
@@ -143,22 +143,22 @@ namespace Virtual_Trainer_1._0
 
             try
             {
-                file = new FileStream (Global.gc_wo_dirname + Global.gc_wo_filename, FileMode.Append);
+                file = new FileStream (Global.gc_wo_dirname + Global.gc_wo_chg_filename, FileMode.Append);
                 // The file length is read after opening for append, giving the byte position the
                 // new record will occupy.
-                append_pos = (UInt16) new FileInfo (Global.gc_wo_dirname + Global.gc_wo_filename).Length;
+                append_pos = (UInt32) new FileInfo (Global.gc_wo_dirname + Global.gc_wo_chg_filename).Length;
             }
             catch (DirectoryNotFoundException)
             {
                 Directory.CreateDirectory(Global.gc_wo_dirname);
-                File.Create(Global.gc_wo_dirname + Global.gc_wo_filename).Close();
-                file = new FileStream(Global.gc_wo_dirname + Global.gc_wo_filename, FileMode.Append);
+                File.Create(Global.gc_wo_dirname + Global.gc_wo_chg_filename).Close();
+                file = new FileStream(Global.gc_wo_dirname + Global.gc_wo_chg_filename, FileMode.Append);
             }
             catch (FileNotFoundException)
             {
                 Directory.CreateDirectory(Global.gc_wo_dirname);
-                File.Create(Global.gc_wo_dirname + Global.gc_wo_filename).Close();
-                file = new FileStream(Global.gc_wo_dirname + Global.gc_wo_filename, FileMode.Append);
+                File.Create(Global.gc_wo_dirname + Global.gc_wo_chg_filename).Close();
+                file = new FileStream(Global.gc_wo_dirname + Global.gc_wo_chg_filename, FileMode.Append);
             }
 
             // Create Key = record number by dividing file size by 26.
@@ -460,8 +460,8 @@ namespace Virtual_Trainer_1._0
                 wo_chg_key = BitConverter.ToUInt32(Global.gv_workout_chg_file, 0);
                 // DateTime.AddTicks returns a new value, so the result has to be assigned to
                 // change the stored date.
-                wo_entry_date.AddTicks (BitConverter.ToInt64(Global.gv_workout_chg_file, 4));
-                wo_lc_date.AddTicks(BitConverter.ToInt64(Global.gv_workout_chg_file, 12));
+                wo_entry_date = DateTime.MinValue.AddTicks (BitConverter.ToInt64(Global.gv_workout_chg_file, 4));
+                wo_lc_date = DateTime.MinValue.AddTicks(BitConverter.ToInt64(Global.gv_workout_chg_file, 12));
 		        // Bytes 20 to 25 hold the begin and end hour, minute and second.
 		        wo_beg_hr = Global.gv_workout_chg_file[20];
                 wo_beg_min = Global.gv_workout_chg_file[21];
