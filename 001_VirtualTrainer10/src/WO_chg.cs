@@ -53,8 +53,8 @@ namespace Virtual_Trainer_1._0
                     // and end hour, minute and second as single bytes at bytes 20 to 25. For
                     // example, index 2 starts at byte 52.
                     wo_chg_key = BitConverter.ToUInt32(Global.gv_workout_chg_file, 26 * (int)p_index);
-                    wo_entry_date.AddTicks(BitConverter.ToInt64(Global.gv_workout_chg_file, 4 + 26 * (int)p_index));
-                    wo_lc_date.AddTicks(BitConverter.ToInt64(Global.gv_workout_chg_file, 12 + 26 * (int)p_index));
+                    wo_entry_date = new DateTime(BitConverter.ToInt64(Global.gv_workout_chg_file, 4 + 26 * (int)p_index));
+                    wo_lc_date = new DateTime(BitConverter.ToInt64(Global.gv_workout_chg_file, 12 + 26 * (int)p_index));
                     wo_beg_hr = Global.gv_workout_chg_file[20 + 26 * (int)p_index];
                     wo_beg_min = Global.gv_workout_chg_file[21 + 26 * (int)p_index];
                     wo_beg_sec = Global.gv_workout_chg_file[22 + 26 * (int)p_index];
